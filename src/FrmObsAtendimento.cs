@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using FenraTor.Atendimentos;
+using Atendimentos;
 
 namespace FenraTor
 {

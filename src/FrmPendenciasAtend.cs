@@ -2,8 +2,8 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using FenraTor.Atendimentos;
-using FenraTor.Programa;
+using Atendimentos;
+using Programa;
 
 namespace FenraTor
 {

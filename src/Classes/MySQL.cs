@@ -41,6 +41,9 @@ namespace FenraTor.Classes
                 {
                     MySqlConnection conn;
                     string myConnectionString = "Persist Security Info=False;server=db.example;database=site_db;uid=<user>;pwd=<password>;";
+                    // Config.ini [ConfigBD] ConexaoMySQL replaces the written address when present.
+                    string sConexaoConfig = new INIFile(Environment.CurrentDirectory.ToString() + "\\Config.ini").Read("ConfigBD", "ConexaoMySQL");
+                    if (!string.IsNullOrEmpty(sConexaoConfig)) myConnectionString = sConexaoConfig;
 
                     conn = new MySqlConnection(myConnectionString);
                     conn.Open();                                // Abro a conexão.

@@ -23,6 +23,9 @@ namespace FenraTor.Classes
 
                 //Releases
                 string myConnectionString = "Server=10.1.1.222;Port=5432;User Id=postgres;Password=<password>;Database=SIG;";
+                // Config.ini [ConfigBD] ConexaoPostgreSQL replaces the written address when present.
+                string sConexaoConfig = new INIFile(Environment.CurrentDirectory.ToString() + "\\Config.ini").Read("ConfigBD", "ConexaoPostgreSQL");
+                if (!string.IsNullOrEmpty(sConexaoConfig)) myConnectionString = sConexaoConfig;
                 
                 conn = new NpgsqlConnection(myConnectionString);
                 conn.Open();                                // Abro a conexão.

@@ -5,7 +5,7 @@ using System.IO;
 using System.Net;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using FenraTor.Atendimentos;
+using Atendimentos;
 using FenraTor.Classes;
 
 namespace FenraTor.FrmErrorLogs

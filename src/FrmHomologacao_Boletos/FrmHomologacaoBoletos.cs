@@ -1,4 +1,4 @@
-using FenraTor.Atendimentos;
+using Atendimentos;
 using System;
 using System.Data;
 using System.Linq;

@@ -64,7 +64,7 @@ namespace FenraTor.ToolUtilitarios
         private void ExportaGeraExcel(DataTable pDadosExcel)
         {
             Microsoft.Office.Interop.Excel.Application app = (Microsoft.Office.Interop.Excel.Application)
-                Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+                new Microsoft.Office.Interop.Excel.Application();
 
             if (app.Application == null)
             {

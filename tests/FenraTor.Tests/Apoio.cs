@@ -1,0 +1,81 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace FenraTor.Tests
+{
+    /// <summary>
+    /// What every test shares: one run folder (the program resolves Config.ini, ConfigRel.ini,
+    /// Log.txt and its exports from the current folder once, in static fields), the Config.ini that
+    /// the README's test command leaves in FENRATOR_CONFIG, and the calls to the forms' handlers.
+    /// </summary>
+    static class Apoio
+    {
+        public static readonly string Pasta = Prepara();
+
+        private static string Prepara()
+        {
+            string sPasta = Path.Combine(Path.GetTempPath(), "fenrator-testes-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(sPasta);
+            string sConfig = Environment.GetEnvironmentVariable("FENRATOR_CONFIG");
+            if (!string.IsNullOrEmpty(sConfig))
+            {
+                File.Copy(sConfig, Path.Combine(sPasta, "Config.ini"));
+            }
+            Environment.CurrentDirectory = sPasta;
+            return sPasta;
+        }
+
+        public static string Arquivo(string sNome) => Path.Combine(Pasta, sNome);
+
+        /// <summary>Runs a private handler of a form, such as BtnSalvar_Click.</summary>
+        public static void Chama(object oForm, string sMetodo, EventArgs e = null)
+        {
+            MethodInfo m = oForm.GetType().GetMethod(sMetodo, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+            try
+            {
+                m.Invoke(oForm, m.GetParameters().Length == 0 ? null : new object[] { oForm, e ?? EventArgs.Empty });
+            }
+            catch (TargetInvocationException ex)
+            {
+                throw ex.InnerException;
+            }
+        }
+
+        public static T Campo<T>(object oObjeto, string sNome) => (T)oObjeto.GetType().GetField(sNome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(oObjeto);
+
+        public static T Controle<T>(Form oForm, string sNome) where T : Control => (T)oForm.Controls.Find(sNome, true).Single();
+
+        /// <summary>
+        /// Runs acao answering each message box it shows with resposta (under Mono a message box
+        /// is a modal form named MessageBoxForm); returns the texts of the boxes answered.
+        /// </summary>
+        public static string[] Respondendo(DialogResult resposta, Action acao)
+        {
+            var textos = new System.Collections.Generic.List<string>();
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+                    {
+                        if (f.GetType().Name == "MessageBoxForm")
+                        {
+                            textos.Add(string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)) + " " + f.Text);
+                            f.DialogResult = resposta;
+                        }
+                    }
+                };
+                timer.Start();
+                acao();
+                timer.Stop();
+            }
+            return textos.ToArray();
+        }
+    }
+}
