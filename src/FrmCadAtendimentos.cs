@@ -206,7 +206,7 @@ namespace FenraTor
                 if (dtPendenciaAt != null && dtPendenciaAt.Rows.Count > 0)
                 {
 
-                    fPendencia = "";
+                    fPendencia = dtPendenciaAt.Rows[0]["Obs"].ToString();
                     // Only the first pending row is shown and saved back.
                     ObsPend = dtPendenciaAt.Rows[0]["Obs"].ToString();
                     fStatus = dtPendenciaAt.Rows[0]["Status"].ToString();

@@ -107,6 +107,8 @@ namespace FenraTor.FrmHomologacao_Boletos
 
         private void DgvDadosHomologacaoBoleto_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
+            // Mono formats the remaining cells while a rebind removes the old columns one by one.
+            if (!DgvDadosHomologacaoBoleto.Columns.Contains("Status")) return;
 
             // The status strings must match what the database returns exactly. The three colours
             // repeat the legend panels pnlCancelado, pnlEmAguardo and pnlConcluido.

@@ -27,7 +27,7 @@ static class Resultado
         saida.U16(leitor.FieldCount);
         for (int c = 0; c < leitor.FieldCount; c++)
         {
-            tipos[c] = TipoDe(leitor.GetDataTypeName(c));
+            tipos[c] = TipoDe(leitor.GetDataTypeName(c).Split('(')[0]);
             saida.I32(0); // UserType
             saida.U16(0x0001 | 0x0008); // nullable, updateable unknown
             switch (tipos[c])
@@ -101,7 +101,7 @@ static class Resultado
                 s.Byte(8); s.I64(BitConverter.DoubleToInt64Bits(Convert.ToDouble(valor))); break;
             case Tipo.Data:
                 if (nulo) { s.Byte(0); break; }
-                int dias = ((DateTime)valor - DateTime.MinValue).Days;
+                int dias = (valor is DateOnly soData ? soData.DayNumber : ((DateTime)valor - DateTime.MinValue).Days);
                 s.Byte(3); s.Byte((byte)dias); s.Byte((byte)(dias >> 8)); s.Byte((byte)(dias >> 16)); break;
             case Tipo.DataHora:
                 if (nulo) { s.Byte(0); break; }

@@ -51,6 +51,10 @@ sealed class Sessao
         catch (Exception ex) when (ex is IOException or SocketException or ObjectDisposedException)
         {
         }
+        catch (Exception ex)
+        {
+            Console.Error.WriteLine(ex);
+        }
         finally
         {
             cliente.Dispose();

@@ -43,11 +43,34 @@ namespace FenraTor.Tests
             }
             catch (TargetInvocationException ex)
             {
-                throw ex.InnerException;
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex.InnerException).Throw();
+            }
+        }
+
+        /// <summary>A visit saved through SQL_Server.InsereAtendimento; arguments not given are 0, "" or today.</summary>
+        public static int NovoAtendimento(params (string Nome, object Valor)[] valores)
+        {
+            MethodInfo m = typeof(Programa.SQL_Server).GetMethod("InsereAtendimento");
+            object[] args = m.GetParameters().Select(p => valores.FirstOrDefault(v => v.Nome == p.Name).Valor
+                ?? (p.ParameterType == typeof(int) ? 0 : p.ParameterType == typeof(DateTime) ? (object)DateTime.Today : "")).ToArray();
+            return (int)m.Invoke(new Programa.SQL_Server(), args);
+        }
+
+        /// <summary>A row that a DBA adds (banks, systems): straight to the main database.</summary>
+        public static void ExecutaSql(string sSql)
+        {
+            INIFile ini = new INIFile(Arquivo("Config.ini"));
+            using (var conexao = new System.Data.SqlClient.SqlConnection("Data Source=" + ini.Read("ConfigBD", "LocalBD") + "," + ini.Read("ConfigBD", "Porta") + ";User ID=sa;Password=x"))
+            using (var comando = new System.Data.SqlClient.SqlCommand(sSql, conexao))
+            {
+                conexao.Open();
+                comando.ExecuteNonQuery();
             }
         }
 
         public static T Campo<T>(object oObjeto, string sNome) => (T)oObjeto.GetType().GetField(sNome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(oObjeto);
+
+        public static void DefineCampo(object oObjeto, string sNome, object valor) => oObjeto.GetType().GetField(sNome, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(oObjeto, valor);
 
         public static T Controle<T>(Form oForm, string sNome) where T : Control => (T)oForm.Controls.Find(sNome, true).Single();
 
@@ -66,7 +89,7 @@ namespace FenraTor.Tests
                     {
                         if (f.GetType().Name == "MessageBoxForm")
                         {
-                            textos.Add(string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)) + " " + f.Text);
+                            textos.Add(Convert.ToString(f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f)));
                             f.DialogResult = resposta;
                         }
                     }

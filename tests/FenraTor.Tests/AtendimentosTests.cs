@@ -1,0 +1,202 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Programa;
+using Xunit;
+
+namespace FenraTor.Tests
+{
+    /// <summary>Login, visits, appointments and pending items, through the forms and SQL_Server.</summary>
+    public class AtendimentosTests
+    {
+        // The program resolves Config.ini from the current folder when SQL_Server is first used.
+        static readonly string sPasta = Apoio.Pasta;
+        readonly SQL_Server sql = new SQL_Server();
+        readonly Atendimentos.Funcoes funcoes = new Atendimentos.Funcoes();
+
+        int NovoSuporte(string sNome, string sSenha = "segredo")
+        {
+            sql.IncluirSuporte(sNome, "a@b.c", 1, "S", funcoes.CreateMD5(sSenha));
+            return sql.SelectTodosUsuariosSuporte().AsEnumerable().Last(r => r.Field<string>("Nome") == sNome).Field<int>("Id");
+        }
+
+        static string Unico(string sTexto) => sTexto + " " + Guid.NewGuid().ToString("N").Substring(0, 6);
+
+        [Fact]
+        public void LoginPreencheONomePeloCodigoEConfereASenha()
+        {
+            string sNome = Unico("Login");
+            int iId = NovoSuporte(sNome);
+
+            Assert.Equal(1, sql.ExisteLogin(iId, sNome, funcoes.CreateMD5("segredo")));
+            Assert.Equal(0, sql.ExisteLogin(iId, sNome, funcoes.CreateMD5("errada")));
+
+            using (FrmLogin frm = new FrmLogin())
+            {
+                frm.Show();
+                Apoio.Controle<TextBox>(frm, "TextCodSuporte").Text = iId.ToString();
+                Apoio.Chama(frm, "TextCodSuporte_KeyDown", new KeyEventArgs(Keys.Return));
+                Assert.Equal(sNome, Apoio.Controle<TextBox>(frm, "TextNomeSuporte").Text);
+
+                Assert.Equal(new[] { "#Senha campo obrigatório !" }, Apoio.Respondendo(DialogResult.OK, () => Apoio.Chama(frm, "BtnLogin_Click")));
+                Apoio.Controle<TextBox>(frm, "TextSenha").Text = "errada";
+                Assert.Equal(new[] { "Informações de Login inválidas ou senha incorreta !" }, Apoio.Respondendo(DialogResult.OK, () => Apoio.Chama(frm, "BtnLogin_Click")));
+                Assert.Equal("", Apoio.Controle<TextBox>(frm, "TextSenha").Text);
+                Apoio.Controle<TextBox>(frm, "TextCodSuporte").Text = "";
+                Assert.Equal(new[] { "#Cod. Usuário / Suporte campo obrigatório !" }, Apoio.Respondendo(DialogResult.OK, () => Apoio.Chama(frm, "BtnLogin_Click")));
+            }
+        }
+
+        [Fact]
+        public void NovoAtendimentoApareceNaListaNoFiltroENoHistoricoDoCliente()
+        {
+            string sNome = Unico("Suporte");
+            int iSuporte = NovoSuporte(sNome);
+            int iCliente = new Random().Next(20000, 90000);
+            string sCliente = Unico("Cliente");
+
+            using (FrmCadAtendimentos frm = new FrmCadAtendimentos(sNome, "I", iSuporte, 1))
+            {
+                frm.Show();
+                Apoio.Controle<TextBox>(frm, "TextClienteNomeEmpresa").Text = sCliente;
+                Apoio.DefineCampo(frm, "iCodigoCliente", iCliente);
+                Apoio.Controle<TextBox>(frm, "TextPessoaAtendida").Text = "Maria";
+                Apoio.Controle<ComboBox>(frm, "CmbImplantacaoManutencao").SelectedIndex = 1;
+                Apoio.Controle<DateTimePicker>(frm, "DateAtedimento").Value = DateTime.Today;
+                Apoio.Controle<DateTimePicker>(frm, "TimeInicio").Value = DateTime.Today;
+                Apoio.Controle<DateTimePicker>(frm, "TimeTermino").Value = DateTime.Today.AddMinutes(30);
+                Apoio.Controle<TextBox>(frm, "TextValorAtendimento").Text = "1.234,50";
+                FrmCadAtendimentos.fPendencia = "Configurar NF-e";
+                FrmCadAtendimentos.fStatus = "P";
+                Apoio.Respondendo(DialogResult.Yes, () => Apoio.Chama(frm, "BtnSalvar_Click"));
+            }
+
+            DataRow visita = sql.SelectAtendimentoGrid(0).AsEnumerable().Single(r => r.Field<int>("Cod.Cliente") == iCliente);
+            Assert.Equal("Concluido", visita["Status"]);
+            Assert.Equal(DateTime.Today, visita["Data"]);
+            int iId = visita.Field<int>("Id");
+            Assert.Equal("Configurar NF-e", sql.SelectPendenciaAtendimento(iId).Rows[0]["Obs"]);
+            Assert.Equal(1, sql.SelectAtendimentoGrid(iSuporte).Rows.Count);
+
+            DataTable hist = sql.SelectHistCliente(iCliente);
+            Assert.Equal("R$ 1.234,50", hist.Rows[0]["Valor Atendimento"]);
+            Assert.Equal("Manutenção", hist.Rows[0]["Impantação/Manutenção"]);
+            using (FrmHistCliente frmHist = new FrmHistCliente(hist))
+            {
+                frmHist.Show();
+                Assert.Equal("Total R$ : 1234,50", Apoio.Controle<Label>(frmHist, "LbValorTotal").Text);
+            }
+
+            FrmPrincipal principal = new FrmPrincipal(sNome, iSuporte.ToString());
+            principal.Show();
+            Apoio.Controle<ComboBox>(principal, "cmbOpcaoFiltro").SelectedIndex = 4;
+            Apoio.Controle<TextBox>(principal, "TextValorFiltro").Text = sCliente;
+            Apoio.Chama(principal, "BtnOkFiltro_Click");
+            DataGridView grade = Apoio.Controle<DataGridView>(principal, "DgvDados");
+            Assert.Equal(1, grade.RowCount);
+            Assert.Equal(iId, grade.Rows[0].Cells["Id"].Value);
+            principal.Hide();
+        }
+
+        /// <summary>Saving an edited visit keeps its pending item's note (the dialog was not opened).</summary>
+        [Fact]
+        public void AlterarAtendimentoMantemANotaDaPendencia()
+        {
+            string sNome = Unico("Suporte");
+            int iSuporte = NovoSuporte(sNome);
+            int iId = Apoio.NovoAtendimento(("pNomeSuporte", sNome), ("pCodSuporte", iSuporte), ("pCodCliente", 7), ("pClienteNomeEmpresa", "Cliente 7"),
+                ("pPessoaAtendida", "Maria"), ("pHoraInicio", "08:00:00"), ("pHoraTermino", "09:00:00"), ("pImplantacaoManutencao", 1),
+                ("pStatusAtendimento", "C"), ("pValorAtendimento", "0"), ("pCodSistema", "1"));
+            sql.InserePendenciaAtendimento("Nota que fica", iId, "P", iSuporte, 7, iSuporte, "Cliente 7", sNome, sNome);
+
+            using (FrmCadAtendimentos frm = new FrmCadAtendimentos(sql.SelectAlteraAtendimento(iId), sql.SelectPendenciaAtendimento(iId), "A", iId))
+            {
+                frm.Show();
+                Apoio.Controle<TextBox>(frm, "TextPessoaAtendida").Text = "João";
+                Apoio.Respondendo(DialogResult.Yes, () => Apoio.Chama(frm, "BtnSalvar_Click"));
+            }
+
+            Assert.Equal("João", sql.SelectAlteraAtendimento(iId).Rows[0]["fPessoaAtendida"]);
+            DataRow pendencia = sql.SelectPendenciaAtendimento(iId).Rows[0];
+            Assert.Equal("Nota que fica", pendencia["Obs"]);
+            Assert.Equal("P", pendencia["Status"]);
+        }
+
+        [Fact]
+        public void AtendimentoFuturoViraAgendamentoQueSePodeCancelar()
+        {
+            string sNome = Unico("Suporte");
+            int iSuporte = NovoSuporte(sNome);
+            int iHoje = Apoio.NovoAtendimento(("pNomeSuporte", sNome), ("pCodSuporte", iSuporte), ("pClienteNomeEmpresa", "Hoje"),
+                ("pHoraInicio", "23:59:00"), ("pStatusAtendimento", "A"), ("pValorAtendimento", "80"), ("pCodSistema", "1"));
+            Apoio.NovoAtendimento(("pNomeSuporte", sNome), ("pCodSuporte", iSuporte), ("pClienteNomeEmpresa", "Amanha"), ("pDataAtendimento", DateTime.Today.AddDays(1)),
+                ("pStatusAtendimento", "A"), ("pValorAtendimento", "0"), ("pCodSistema", "1"));
+
+            DataTable hoje = sql.SelectAgendamentos(iSuporte, 2);
+            Assert.Equal(new[] { "Hoje" }, hoje.AsEnumerable().Select(r => r.Field<string>("Nome Cliente")));
+            Assert.Equal("R$ 80,00", hoje.Rows[0]["Valor Atendimento"]);
+            DataTable todos = sql.SelectAgendamentos(iSuporte, 1);
+            Assert.Equal(new[] { "Amanha", "Hoje" }, todos.AsEnumerable().Select(r => r.Field<string>("Nome Cliente")));
+            Assert.Equal("Não Cobrado", todos.Rows[0]["Valor Atendimento"]);
+
+            using (FrmAgendamentos frm = new FrmAgendamentos(todos, iSuporte))
+            {
+                frm.Show();
+                DataGridView grade = Apoio.Controle<DataGridView>(frm, "DgvDados");
+                grade.CurrentCell = grade.Rows[1].Cells[0];
+                Apoio.Respondendo(DialogResult.Yes, () => Apoio.Chama(frm, "BtnCancelar_Click"));
+                Assert.Equal(1, grade.RowCount);
+            }
+            Assert.Equal("Cancelado", sql.SelectAtendimentoGrid(iSuporte).AsEnumerable().Single(r => r.Field<int>("Id") == iHoje)["Status"]);
+        }
+
+        [Fact]
+        public void ExcluirAtendimentoRecusaCanceladoEApagaConcluido()
+        {
+            string sNome = Unico("Suporte");
+            int iSuporte = NovoSuporte(sNome);
+            int iCancelado = Apoio.NovoAtendimento(("pNomeSuporte", sNome), ("pCodSuporte", iSuporte), ("pStatusAtendimento", "X"), ("pValorAtendimento", "0"), ("pCodSistema", "1"));
+            int iConcluido = Apoio.NovoAtendimento(("pNomeSuporte", sNome), ("pCodSuporte", iSuporte), ("pStatusAtendimento", "C"), ("pValorAtendimento", "0"), ("pCodSistema", "1"));
+
+            FrmPrincipal principal = new FrmPrincipal(sNome, iSuporte.ToString());
+            principal.Show();
+            DataGridView grade = Apoio.Controle<DataGridView>(principal, "DgvDados");
+            Apoio.Controle<ComboBox>(principal, "cmbOpcaoFiltro").SelectedIndex = 2;
+            Apoio.Controle<TextBox>(principal, "TextValorFiltro").Text = sNome;
+            Apoio.Chama(principal, "BtnOkFiltro_Click");
+            Assert.Equal(new[] { iConcluido, iCancelado }, grade.Rows.Cast<DataGridViewRow>().Select(r => (int)r.Cells["Id"].Value));
+
+            grade.CurrentCell = grade.Rows[1].Cells[0];
+            Assert.Equal(new[] { "Não possivel alterar atendimento cancelado !" }, Apoio.Respondendo(DialogResult.Yes, () => Apoio.Chama(principal, "BtnExcluir_Click")));
+            grade.CurrentCell = grade.Rows[0].Cells[0];
+            Apoio.Respondendo(DialogResult.Yes, () => Apoio.Chama(principal, "BtnExcluir_Click"));
+            principal.Hide();
+
+            Assert.Equal(new[] { iCancelado }, sql.SelectAtendimentoGrid(iSuporte).AsEnumerable().Select(r => r.Field<int>("Id")));
+        }
+
+        [Fact]
+        public void PendenciasListaConcluiEExclui()
+        {
+            int iId = Apoio.NovoAtendimento(("pStatusAtendimento", "C"), ("pValorAtendimento", "0"), ("pCodSistema", "1"));
+            sql.InserePendenciaAtendimento(Unico("Pendencia"), iId, "P", 1, 2, 3, "Cliente", "Atendente", "Responsavel");
+
+            using (FrmConsultaPendenciaAtendimentos frm = new FrmConsultaPendenciaAtendimentos())
+            {
+                frm.Show();
+                DataGridView grade = Apoio.Controle<DataGridView>(frm, "DgvDados");
+                DataGridViewRow linha = grade.Rows.Cast<DataGridViewRow>().Single(r => (int)r.Cells["Cod Atendimento Original"].Value == iId);
+                Assert.Equal("Pendente", linha.Cells["Status"].Value);
+                grade.CurrentCell = linha.Cells[0];
+                Apoio.Respondendo(DialogResult.Yes, () => Apoio.Chama(frm, "BtnMudaStatus_Click"));
+                Apoio.Chama(frm, "BtnAtualizar_Click");
+                linha = grade.Rows.Cast<DataGridViewRow>().Single(r => (int)r.Cells["Cod Atendimento Original"].Value == iId);
+                Assert.Equal("OK", linha.Cells["Status"].Value);
+                grade.CurrentCell = linha.Cells[0];
+                Apoio.Respondendo(DialogResult.Yes, () => Apoio.Chama(frm, "BtnExcluir_Click"));
+            }
+            Assert.Equal(0, sql.VerificaSeTemRegistroPendenciAtendimento(iId));
+        }
+    }
+}
