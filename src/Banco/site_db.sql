@@ -13,7 +13,7 @@ CREATE TABLE IF NOT EXISTS clientes_base (
 CREATE TABLE IF NOT EXISTS atualiza_versoes (
     id INT AUTO_INCREMENT PRIMARY KEY,
     cnpj VARCHAR(14),
-    versao DECIMAL(10,2),
+    versao VARCHAR(5),
     data DATE,
     create_ate DATETIME,
     PLANO_SIG INT,
@@ -29,7 +29,7 @@ CREATE TABLE IF NOT EXISTS clientes_errorlog_regs (
     dataerro DATETIME,
     linha1 VARCHAR(255),
     linha2 VARCHAR(255),
-    versao DECIMAL(10,2),
+    versao VARCHAR(5),
     situacao VARCHAR(20),
     texto TEXT,
     arquivo VARCHAR(255)

@@ -276,6 +276,15 @@ namespace FenraTor.FrmErrorLogs
             {
                 dt = mySql.SelectErrosMySQL(2, sDataInicial, sDataFinal);
             }
+            else if (iOpcao >= 3 && iOpcao <= 5)//Cod. Cliente, Nome. Razao, Nome. Fantasia//
+            {
+                // As FrmConsultaVersao: all error logs, filtered here. Codes are 5 digits; quotes
+                // are doubled inside the LIKE literal.
+                DataView dv = new DataView(mySql.SelectErrosMySQL(0, "", ""));
+                dv.RowFilter = iOpcao == 3 ? "Cod.Cliente= " + sValorFiltro.PadLeft(5, '0') :
+                    (iOpcao == 4 ? "Razao.Social" : "Nome.Fantasia") + " LIKE '%" + sValorFiltro.Replace("'", "''") + "%'";
+                dt = dv.ToTable();
+            }
 
             if (dt != null && dt.Rows.Count > 0)
             {

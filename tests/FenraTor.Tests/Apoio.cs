@@ -68,6 +68,27 @@ namespace FenraTor.Tests
             }
         }
 
+        /// <summary>Rows of the outside registers, straight to PostgreSQL ("SIG") or MySQL ("site_db").</summary>
+        public static void ExecutaPostgres(string sSql)
+        {
+            using (var conexao = new Npgsql.NpgsqlConnection(new INIFile(Arquivo("Config.ini")).Read("ConfigBD", "ConexaoPostgreSQL")))
+            using (var comando = new Npgsql.NpgsqlCommand(sSql, conexao))
+            {
+                conexao.Open();
+                comando.ExecuteNonQuery();
+            }
+        }
+
+        public static void ExecutaMySql(string sSql)
+        {
+            using (var conexao = new MySql.Data.MySqlClient.MySqlConnection(new INIFile(Arquivo("Config.ini")).Read("ConfigBD", "ConexaoMySQL")))
+            using (var comando = new MySql.Data.MySqlClient.MySqlCommand(sSql, conexao))
+            {
+                conexao.Open();
+                comando.ExecuteNonQuery();
+            }
+        }
+
         public static T Campo<T>(object oObjeto, string sNome) => (T)oObjeto.GetType().GetField(sNome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(oObjeto);
 
         public static void DefineCampo(object oObjeto, string sNome, object valor) => oObjeto.GetType().GetField(sNome, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(oObjeto, valor);
