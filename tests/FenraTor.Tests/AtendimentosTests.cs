@@ -2,6 +2,8 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using System.IO;
+using FenraTor.Relatorios.Atendimentos_Por_Atendente;
 using Programa;
 using Xunit;
 
@@ -197,6 +199,38 @@ namespace FenraTor.Tests
                 Apoio.Respondendo(DialogResult.Yes, () => Apoio.Chama(frm, "BtnExcluir_Click"));
             }
             Assert.Equal(0, sql.VerificaSeTemRegistroPendenciAtendimento(iId));
+        }
+
+        /// <summary>Relatórios > Atendimentos por Atendente: the sheet that Excel shows (the stand-in's Pasta1.csv).</summary>
+        [Fact]
+        public void RelatorioPorAtendenteLevaAoExcelCabecalhoVisitasEFormulaDoAlmoco()
+        {
+            string sNome = Unico("Suporte");
+            int iSuporte = NovoSuporte(sNome);
+            DateTime dia = new DateTime(2026, 3, 10);
+            Apoio.NovoAtendimento(("pNomeSuporte", sNome), ("pCodSuporte", iSuporte), ("pClienteNomeEmpresa", "Manha"), ("pDataAtendimento", dia),
+                ("pHoraInicio", "09:00:00"), ("pHoraTermino", "14:00:00"), ("pStatusAtendimento", "C"), ("pValorAtendimento", "0"), ("pCodSistema", "1"));
+            Apoio.NovoAtendimento(("pNomeSuporte", sNome), ("pCodSuporte", iSuporte), ("pClienteNomeEmpresa", "Tarde"), ("pDataAtendimento", dia.AddDays(1)),
+                ("pHoraInicio", "13:00:00"), ("pHoraTermino", "15:00:00"), ("pStatusAtendimento", "X"), ("pValorAtendimento", "0"), ("pCodSistema", "1"));
+            Apoio.NovoAtendimento(("pNomeSuporte", sNome), ("pCodSuporte", iSuporte), ("pClienteNomeEmpresa", "Fora"), ("pDataAtendimento", dia.AddDays(30)),
+                ("pHoraInicio", "13:00:00"), ("pHoraTermino", "15:00:00"), ("pStatusAtendimento", "C"), ("pValorAtendimento", "0"), ("pCodSistema", "1"));
+            File.Delete(Apoio.Arquivo("Pasta1.csv"));
+
+            using (FrmRelAtendimentoPorAtendente frm = new FrmRelAtendimentoPorAtendente())
+            {
+                frm.Show();
+                Apoio.Controle<TextBox>(frm, "TextCodSuporte").Text = iSuporte.ToString();
+                Apoio.Controle<RadioButton>(frm, "rdButtonExcel").Checked = true;
+                Apoio.Controle<DateTimePicker>(frm, "dtInicio").Value = dia;
+                Apoio.Controle<DateTimePicker>(frm, "dtFim").Value = dia.AddDays(1);
+                Apoio.Respondendo(DialogResult.Yes, () => Apoio.Chama(frm, "BtnGerar_Click"));
+            }
+
+            string[] linhas = File.ReadAllLines(Apoio.Arquivo("Pasta1.csv"));
+            Assert.Equal("Id;Cod. Suporte;Suporte;Cod.Cliente;Nome. Cliente;Data;Hora Inicio Atendimento;Hora Termino Atendimento;Status;Tempo Real Atendimento", linhas[0]);
+            Assert.Equal(3, linhas.Length);
+            Assert.EndsWith(";Tarde;11/03/2026;13:00:00;15:00:00;Cancelado;=SOMA(H2-G2)", linhas[1]);
+            Assert.EndsWith(";Manha;10/03/2026;09:00:00;14:00:00;Concluido;\"=SOMA((H3-G3)-\"\"01:30:00\"\")\"", linhas[2]);
         }
     }
 }

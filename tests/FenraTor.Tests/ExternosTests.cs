@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using FenraTor.Classes;
 using FenraTor.FrmConsultas;
 using FenraTor.FrmErrorLogs;
+using FenraTor.ToolUtilitarios;
 using Xunit;
 
 namespace FenraTor.Tests
@@ -107,6 +108,33 @@ namespace FenraTor.Tests
                 }
                 Apoio.Controle<TextBox>(frm, "TextValorFiltro").Text = "nenhum";
                 Assert.Equal(new[] { "Nenhum valor encontrado." }, Apoio.Respondendo(DialogResult.OK, () => Apoio.Chama(frm, "BtnOkFiltro_Click")));
+            }
+        }
+
+        /// <summary>Utilitários > Gerar Lista Atualização: releases in range to Excel, range kept, SQL on the clipboard.</summary>
+        [Fact]
+        public void ListaDeAtualizacaoDaFaixaDeReleasesVaiAoExcel()
+        {
+            File.Delete(Apoio.Arquivo("Pasta1.csv"));
+            File.Delete(Apoio.Arquivo("ConfigRel.ini"));
+            using (FrmFiltroListaAtu frm = new FrmFiltroListaAtu())
+            {
+                frm.Show();
+                Apoio.Controle<TextBox>(frm, "TextDaRelease").Text = "01100";
+                Apoio.Controle<TextBox>(frm, "TextAteRelease").Text = "R 01200";
+                Assert.Empty(Apoio.Respondendo(DialogResult.OK, () => Apoio.Chama(frm, "BtnGerar_Click")));
+                Assert.EndsWith(" where versao >= 01100 and versao <= 01200 order by versao;", Clipboard.GetText());
+            }
+
+            string[] linhas = File.ReadAllLines(Apoio.Arquivo("Pasta1.csv"));
+            Assert.Equal("Id;Cod.Cliente;Cnpj;Release;Data;Nome.Fantasia;Nome.Razao;Cod.Rep;Representante;Plano;Regime;Segmento;PDVs", linhas[0]);
+            Assert.Equal(2, linhas.Length);
+            Assert.EndsWith(";00012;12345678000195;01150;02/11/2026;Pão Quente;PADARIA PAO QUENTE LTDA;00007;Rep Carlos;Pro;Simples;Padaria;2", linhas[1]);
+
+            using (FrmFiltroListaAtu frm = new FrmFiltroListaAtu())
+            {
+                frm.Show();
+                Assert.Equal(("01100", "R 01200"), (Apoio.Controle<TextBox>(frm, "TextDaRelease").Text, Apoio.Controle<TextBox>(frm, "TextAteRelease").Text));
             }
         }
 
