@@ -37,7 +37,9 @@ namespace FenraTor
                 ini.WriteNormal("ConfigBD", "NomeBanco", TextNomeBanco.Text);
 
                 MessageBox.Show("Configuração gravada com sucesso !", "Aviso !", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                Hide();
+                // Close ends the dialog as Hide does on Windows; under Mono, Hide leaves the login
+                // that opened it from its Load disabled.
+                Close();
             }
             catch (Exception ex)
             {
