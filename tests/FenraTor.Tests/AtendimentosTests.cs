@@ -17,6 +17,16 @@ namespace FenraTor.Tests
         readonly SQL_Server sql = new SQL_Server();
         readonly Atendimentos.Funcoes funcoes = new Atendimentos.Funcoes();
 
+        /// <summary>
+        /// SQL_Server leaves its connections open; SqlClient's pool (100) frees them only once the
+        /// garbage collector has collected them, so each test starts after a collection.
+        /// </summary>
+        public AtendimentosTests()
+        {
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+        }
+
         int NovoSuporte(string sNome, string sSenha = "segredo")
         {
             sql.IncluirSuporte(sNome, "a@b.c", 1, "S", funcoes.CreateMD5(sSenha));

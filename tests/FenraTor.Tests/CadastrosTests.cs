@@ -19,6 +19,16 @@ namespace FenraTor.Tests
         readonly SQL_Server sql = new SQL_Server();
         readonly Atendimentos.Funcoes funcoes = new Atendimentos.Funcoes();
 
+        /// <summary>
+        /// SQL_Server leaves its connections open; SqlClient's pool (100) frees them only once the
+        /// garbage collector has collected them, so each test starts after a collection.
+        /// </summary>
+        public CadastrosTests()
+        {
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+        }
+
         static string Unico(string sTexto) => sTexto + " " + Guid.NewGuid().ToString("N").Substring(0, 6);
 
         static DataGridViewRow Linha(DataGridView grade, string sColuna, object valor) =>
