@@ -32,7 +32,7 @@ class INIFile
     public void WriteNormal(string pSecao, string pChave, string pValor)
     {
         List<string> linhas = new List<string>(File.Exists(sCaminho) ? File.ReadAllLines(sCaminho) : new string[0]);
-        int iLinha = AchaChave(linhas.ToArray(), pSecao, pChave, out int iFimSecao);
+        int iLinha = AchaChave(linhas, pSecao, pChave, out int iFimSecao);
 
         if (iLinha >= 0)
         {
@@ -55,12 +55,12 @@ class INIFile
     /// Index of the key's line, or -1. iFimSecao is where a new key of the section goes (after its
     /// last non-blank line), or -1 when the section is missing.
     /// </summary>
-    private static int AchaChave(string[] linhas, string pSecao, string pChave, out int iFimSecao)
+    private static int AchaChave(IList<string> linhas, string pSecao, string pChave, out int iFimSecao)
     {
         iFimSecao = -1;
         bool bNaSecao = false;
 
-        for (int i = 0; i < linhas.Length; i++)
+        for (int i = 0; i < linhas.Count; i++)
         {
             string sLinha = linhas[i].Trim();
 

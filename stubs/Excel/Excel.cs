@@ -63,7 +63,8 @@ namespace Microsoft.Office.Interop.Excel
             if (celulas.Count > 0)
             {
                 int iUltimaColuna = celulas.Keys.Max(k => k.Coluna);
-                for (int iLinha = 1; iLinha <= celulas.Keys.Max(k => k.Linha); iLinha++)
+                int iUltimaLinha = celulas.Keys.Max(k => k.Linha);
+                for (int iLinha = 1; iLinha <= iUltimaLinha; iLinha++)
                 {
                     sb.AppendLine(string.Join(";", Enumerable.Range(1, iUltimaColuna).Select(c => Campo(Le(iLinha, c)))));
                 }

@@ -1,4 +1,3 @@
-using System.Data.Common;
 using System.Numerics;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -43,7 +42,7 @@ static class Resultado
                     saida.Byte(0x6A); saida.Byte(17); saida.Byte(38); saida.Byte(escalas[c]);
                     break;
                 default:
-                    saida.Byte(0xE7); saida.U16(0xFFFF); saida.Bytes(new byte[] { 0x09, 0x04, 0xD0, 0x00, 0x34 });
+                    saida.Byte(0xE7); saida.U16(0xFFFF); saida.Bytes(Sessao.Colacao);
                     break;
             }
             saida.BVarChar(NomeDaColuna(leitor.GetName(c), sql));

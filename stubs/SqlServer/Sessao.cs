@@ -1,7 +1,5 @@
 using System.Buffers.Binary;
-using System.Data;
 using System.Net.Sockets;
-using System.Numerics;
 using System.Text;
 using System.Text.RegularExpressions;
 using Npgsql;
@@ -14,7 +12,7 @@ sealed class Sessao
 {
     const byte SqlBatch = 0x01, Rpc = 0x03, Resposta = 0x04, Atencao = 0x06, Login7 = 0x10, PreLogin = 0x12;
     const ushort DoneMais = 0x01, DoneErro = 0x02, DoneContagem = 0x10, DoneAtencao = 0x20;
-    static readonly byte[] Colacao = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
+    internal static readonly byte[] Colacao = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
 
     readonly TcpClient cliente;
     readonly NetworkStream rede;
@@ -40,7 +38,7 @@ sealed class Sessao
                 {
                     PreLogin => RespostaPreLogin(),
                     Login7 => RespostaLogin(mensagem),
-                    SqlBatch => await Executa(Encoding.Unicode.GetString(mensagem, TamanhoCabecalhos(mensagem), mensagem.Length - TamanhoCabecalhos(mensagem)), new List<object>(), null),
+                    SqlBatch => await Executa(Encoding.Unicode.GetString(mensagem, TamanhoCabecalhos(mensagem), mensagem.Length - TamanhoCabecalhos(mensagem)), new List<(string, object)>(), false),
                     Rpc => await ExecutaRpc(mensagem),
                     Atencao => Done(0xFD, DoneAtencao, 0),
                     _ => Erro("Mensagem TDS não suportada: " + tipo).Concat(Done(0xFD, DoneErro, 0)).ToArray()
@@ -175,7 +173,7 @@ sealed class Sessao
             var nomes = Regex.Matches(declaracao, @"@(\w+)").Select(x => x.Groups[1].Value).ToList();
             for (int i = 0; i < parametros.Count && i < nomes.Count; i++) parametros[i] = (nomes[i], parametros[i].Valor);
         }
-        return await Executa(sql, parametros.Cast<object>().ToList(), 0xFF);
+        return await Executa(sql, parametros, true);
     }
 
     static object LeValor(byte[] m, ref int p)
@@ -218,17 +216,16 @@ sealed class Sessao
         }
     }
 
-    /// <summary>Runs one statement in PostgreSQL; fimRpc is 0xFF (DONEINPROC) for an RPC, null for a batch.</summary>
-    async Task<byte[]> Executa(string sql, List<object> parametros, byte? fimRpc)
+    /// <summary>Runs one statement in PostgreSQL, answering as an RPC (DONEINPROC, RETURNSTATUS, DONEPROC) or a batch (DONE).</summary>
+    async Task<byte[]> Executa(string sql, List<(string Nome, object Valor)> valores, bool rpc)
     {
         var saida = new Saida();
-        byte tokenDone = fimRpc ?? 0xFD;
+        byte tokenDone = (byte)(rpc ? 0xFF : 0xFD);
         bool erro = false;
         try
         {
             var nomes = new List<string>();
             string pg = Traducao.ParaPostgres(sql, nomes);
-            var valores = parametros.Cast<(string Nome, object Valor)>().ToList();
             await using var conexao = await banco.OpenConnectionAsync();
             await using var comando = new NpgsqlCommand(pg, conexao);
             foreach (string nome in nomes)
@@ -257,16 +254,12 @@ sealed class Sessao
             erro = true;
         }
 
-        if (fimRpc != null)
+        if (rpc)
         {
             saida.Byte(0x79);
             saida.I32(0);
-            saida.Bytes(Done(0xFE, erro ? DoneErro : (ushort)0, 0));
         }
-        else
-        {
-            saida.Bytes(Done(0xFD, erro ? DoneErro : (ushort)0, 0));
-        }
+        saida.Bytes(Done((byte)(rpc ? 0xFE : 0xFD), erro ? DoneErro : (ushort)0, 0));
         return saida.ToArray();
     }
 

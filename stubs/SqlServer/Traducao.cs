@@ -23,11 +23,12 @@ public static class Traducao
             if (c == '\'' || c == '"')
             {
                 int fim = FimDoLiteral(sql, i);
-                saida.Append(TraduzTrecho(fora.ToString(), nomes));
+                string trecho = TraduzTrecho(fora.ToString(), nomes);
+                saida.Append(trecho);
                 fora.Clear();
                 string literal = sql.Substring(i, fim - i);
                 // AS 'alias' becomes AS "alias".
-                if (c == '\'' && Regex.IsMatch(saida.ToString(), @"\bAS\s*$", RegexOptions.IgnoreCase))
+                if (c == '\'' && Regex.IsMatch(trecho, @"\bAS\s*$", RegexOptions.IgnoreCase))
                     literal = "\"" + literal.Substring(1, literal.Length - 2).Replace("''", "'") + "\"";
                 saida.Append(literal);
                 i = fim;

@@ -60,34 +60,29 @@ namespace FenraTor.Tests
         public static void ExecutaSql(string sSql)
         {
             INIFile ini = new INIFile(Arquivo("Config.ini"));
-            using (var conexao = new System.Data.SqlClient.SqlConnection("Data Source=" + ini.Read("ConfigBD", "LocalBD") + "," + ini.Read("ConfigBD", "Porta") + ";User ID=sa;Password=x"))
-            using (var comando = new System.Data.SqlClient.SqlCommand(sSql, conexao))
-            {
-                conexao.Open();
-                comando.ExecuteNonQuery();
-            }
+            Executa(new System.Data.SqlClient.SqlConnection("Data Source=" + ini.Read("ConfigBD", "LocalBD") + "," + ini.Read("ConfigBD", "Porta") + ";User ID=sa;Password=x"), sSql);
         }
 
         /// <summary>Rows of the outside registers, straight to PostgreSQL ("SIG") or MySQL ("site_db").</summary>
-        public static void ExecutaPostgres(string sSql)
+        public static void ExecutaPostgres(string sSql) =>
+            Executa(new Npgsql.NpgsqlConnection(new INIFile(Arquivo("Config.ini")).Read("ConfigBD", "ConexaoPostgreSQL")), sSql);
+
+        public static void ExecutaMySql(string sSql) =>
+            Executa(new MySql.Data.MySqlClient.MySqlConnection(new INIFile(Arquivo("Config.ini")).Read("ConfigBD", "ConexaoMySQL")), sSql);
+
+        private static void Executa(System.Data.Common.DbConnection conexao, string sSql)
         {
-            using (var conexao = new Npgsql.NpgsqlConnection(new INIFile(Arquivo("Config.ini")).Read("ConfigBD", "ConexaoPostgreSQL")))
-            using (var comando = new Npgsql.NpgsqlCommand(sSql, conexao))
+            using (conexao)
+            using (var comando = conexao.CreateCommand())
             {
+                comando.CommandText = sSql;
                 conexao.Open();
                 comando.ExecuteNonQuery();
             }
         }
 
-        public static void ExecutaMySql(string sSql)
-        {
-            using (var conexao = new MySql.Data.MySqlClient.MySqlConnection(new INIFile(Arquivo("Config.ini")).Read("ConfigBD", "ConexaoMySQL")))
-            using (var comando = new MySql.Data.MySqlClient.MySqlCommand(sSql, conexao))
-            {
-                conexao.Open();
-                comando.ExecuteNonQuery();
-            }
-        }
+        /// <summary>A name no other test uses, since all tests of a run share its databases.</summary>
+        public static string Unico(string sTexto) => sTexto + " " + Guid.NewGuid().ToString("N").Substring(0, 6);
 
         public static T Campo<T>(object oObjeto, string sNome) => (T)oObjeto.GetType().GetField(sNome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(oObjeto);
 

@@ -33,12 +33,10 @@ namespace FenraTor.Tests
             return sql.SelectTodosUsuariosSuporte().AsEnumerable().Last(r => r.Field<string>("Nome") == sNome).Field<int>("Id");
         }
 
-        static string Unico(string sTexto) => sTexto + " " + Guid.NewGuid().ToString("N").Substring(0, 6);
-
         [Fact]
         public void LoginPreencheONomePeloCodigoEConfereASenha()
         {
-            string sNome = Unico("Login");
+            string sNome = Apoio.Unico("Login");
             int iId = NovoSuporte(sNome);
 
             Assert.Equal(1, sql.ExisteLogin(iId, sNome, funcoes.CreateMD5("segredo")));
@@ -63,10 +61,10 @@ namespace FenraTor.Tests
         [Fact]
         public void NovoAtendimentoApareceNaListaNoFiltroENoHistoricoDoCliente()
         {
-            string sNome = Unico("Suporte");
+            string sNome = Apoio.Unico("Suporte");
             int iSuporte = NovoSuporte(sNome);
             int iCliente = new Random().Next(20000, 90000);
-            string sCliente = Unico("Cliente");
+            string sCliente = Apoio.Unico("Cliente");
 
             using (FrmCadAtendimentos frm = new FrmCadAtendimentos(sNome, "I", iSuporte, 1))
             {
@@ -115,7 +113,7 @@ namespace FenraTor.Tests
         [Fact]
         public void AlterarAtendimentoMantemANotaDaPendencia()
         {
-            string sNome = Unico("Suporte");
+            string sNome = Apoio.Unico("Suporte");
             int iSuporte = NovoSuporte(sNome);
             int iId = Apoio.NovoAtendimento(("pNomeSuporte", sNome), ("pCodSuporte", iSuporte), ("pCodCliente", 7), ("pClienteNomeEmpresa", "Cliente 7"),
                 ("pPessoaAtendida", "Maria"), ("pHoraInicio", "08:00:00"), ("pHoraTermino", "09:00:00"), ("pImplantacaoManutencao", 1),
@@ -138,7 +136,7 @@ namespace FenraTor.Tests
         [Fact]
         public void AtendimentoFuturoViraAgendamentoQueSePodeCancelar()
         {
-            string sNome = Unico("Suporte");
+            string sNome = Apoio.Unico("Suporte");
             int iSuporte = NovoSuporte(sNome);
             int iHoje = Apoio.NovoAtendimento(("pNomeSuporte", sNome), ("pCodSuporte", iSuporte), ("pClienteNomeEmpresa", "Hoje"),
                 ("pHoraInicio", "23:59:00"), ("pStatusAtendimento", "A"), ("pValorAtendimento", "80"), ("pCodSistema", "1"));
@@ -166,7 +164,7 @@ namespace FenraTor.Tests
         [Fact]
         public void ExcluirAtendimentoRecusaCanceladoEApagaConcluido()
         {
-            string sNome = Unico("Suporte");
+            string sNome = Apoio.Unico("Suporte");
             int iSuporte = NovoSuporte(sNome);
             int iCancelado = Apoio.NovoAtendimento(("pNomeSuporte", sNome), ("pCodSuporte", iSuporte), ("pStatusAtendimento", "X"), ("pValorAtendimento", "0"), ("pCodSistema", "1"));
             int iConcluido = Apoio.NovoAtendimento(("pNomeSuporte", sNome), ("pCodSuporte", iSuporte), ("pStatusAtendimento", "C"), ("pValorAtendimento", "0"), ("pCodSistema", "1"));
@@ -192,7 +190,7 @@ namespace FenraTor.Tests
         public void PendenciasListaConcluiEExclui()
         {
             int iId = Apoio.NovoAtendimento(("pStatusAtendimento", "C"), ("pValorAtendimento", "0"), ("pCodSistema", "1"));
-            sql.InserePendenciaAtendimento(Unico("Pendencia"), iId, "P", 1, 2, 3, "Cliente", "Atendente", "Responsavel");
+            sql.InserePendenciaAtendimento(Apoio.Unico("Pendencia"), iId, "P", 1, 2, 3, "Cliente", "Atendente", "Responsavel");
 
             using (FrmConsultaPendenciaAtendimentos frm = new FrmConsultaPendenciaAtendimentos())
             {
@@ -215,7 +213,7 @@ namespace FenraTor.Tests
         [Fact]
         public void RelatorioPorAtendenteLevaAoExcelCabecalhoVisitasEFormulaDoAlmoco()
         {
-            string sNome = Unico("Suporte");
+            string sNome = Apoio.Unico("Suporte");
             int iSuporte = NovoSuporte(sNome);
             DateTime dia = new DateTime(2026, 3, 10);
             Apoio.NovoAtendimento(("pNomeSuporte", sNome), ("pCodSuporte", iSuporte), ("pClienteNomeEmpresa", "Manha"), ("pDataAtendimento", dia),

@@ -29,8 +29,6 @@ namespace FenraTor.Tests
             GC.WaitForPendingFinalizers();
         }
 
-        static string Unico(string sTexto) => sTexto + " " + Guid.NewGuid().ToString("N").Substring(0, 6);
-
         static DataGridViewRow Linha(DataGridView grade, string sColuna, object valor) =>
             Enumerable.Range(0, grade.RowCount).Select(i => grade.Rows[i]).Single(r => Equals(r.Cells[sColuna].Value, valor));
 
@@ -47,7 +45,7 @@ namespace FenraTor.Tests
         [Fact]
         public void SuportesIncluiAlteraComESemSenhaEExcluiSoSemAtendimentos()
         {
-            string sNome = Unico("Suporte");
+            string sNome = Apoio.Unico("Suporte");
             SalvaSuporte(new FrmCadSuporte(), sNome, "primeira", false);
 
             using (FrmSelectUsuarioSuporte lista = new FrmSelectUsuarioSuporte())
@@ -108,8 +106,8 @@ namespace FenraTor.Tests
         [Fact]
         public void SistemaEBancoEscolhidosVoltamParaQuemAbriu()
         {
-            string sSistema = Unico("Sistema");
-            string sBanco = Unico("Banco");
+            string sSistema = Apoio.Unico("Sistema");
+            string sBanco = Apoio.Unico("Banco");
             int iBanco = new Random().Next(100, 100000);
             Apoio.ExecutaSql("insert into Cad_Sistemas (Nome_Sistema, Grupo) values ('" + sSistema + "', 2)");
             Apoio.ExecutaSql("insert into BancosHomologacaoBoletos (CodBanco, NomeBanco) values (" + iBanco + ", '" + sBanco + "')");
