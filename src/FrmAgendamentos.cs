@@ -98,7 +98,7 @@ namespace FenraTor
                 var codAtendimento = Convert.ToInt32(DgvDados.CurrentRow.Cells[0].Value);
 
                 var dt = sQL_Server.SelectAlteraAtendimento(codAtendimento);
-                var frm = new FrmCadAtendimentos(dt, null, "A", codAtendimento);
+                var frm = new FrmCadAtendimentos(dt, sQL_Server.SelectPendenciaAtendimento(codAtendimento), "A", codAtendimento);
 
                 frm.ShowDialog();
 
@@ -210,7 +210,7 @@ namespace FenraTor
             var dt = sQL_Server.SelectAlteraAtendimento(v_codAtendimento);
             var dt_pendencia = sQL_Server.SelectPendenciaAtendimento(v_codAtendimento);
 
-            // Unlike the conclude button, this passes the pending items and "AG".
+            // Unlike the conclude button, this passes "AG".
             var frm = new FrmCadAtendimentos(dt, dt_pendencia, "AG", v_codAtendimento);
 
             frm.ShowDialog();

@@ -92,11 +92,14 @@ namespace FenraTor.Tests
 
         /// <summary>
         /// Runs acao answering each message box it shows with resposta (under Mono a message box
-        /// is a modal form named MessageBoxForm); returns the texts of the boxes answered.
+        /// is a modal form named MessageBoxForm); returns the texts of the boxes answered. Each other
+        /// modal form that acao opens is handed once to naJanela, which fills and saves it; one
+        /// that is still open after it is closed, so that a refused save fails instead of hanging.
         /// </summary>
-        public static string[] Respondendo(DialogResult resposta, Action acao)
+        public static string[] Respondendo(DialogResult resposta, Action acao, Action<Form> naJanela = null)
         {
             var textos = new System.Collections.Generic.List<string>();
+            var vistas = new System.Collections.Generic.HashSet<Form>();
             using (Timer timer = new Timer { Interval = 50 })
             {
                 timer.Tick += (s, e) =>
@@ -107,6 +110,10 @@ namespace FenraTor.Tests
                         {
                             textos.Add(Convert.ToString(f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f)));
                             f.DialogResult = resposta;
+                        }
+                        else if (naJanela != null && f.Modal && vistas.Add(f))
+                        {
+                            f.BeginInvoke((Action)(() => { naJanela(f); if (f.Visible) f.Close(); }));
                         }
                     }
                 };
