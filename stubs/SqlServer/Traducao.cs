@@ -42,8 +42,16 @@ public static class Traducao
         saida.Append(TraduzTrecho(fora.ToString(), nomes));
         string texto = TraduzFormat(saida.ToString());
 
-        // TOP (n) -> LIMIT n; OUTPUT INSERTED.x -> RETURNING x, at the end of the statement.
+        // SQL Server reads a table through its clustered primary key, PostgreSQL in the order the
+        // rows lie on disk: a SELECT of one table with no order of its own gets the key's order.
+        string codigo = Regex.Replace(texto, @"'(?:[^']|'')*'|""[^""]*""", " ");
+        var tabela = Regex.Match(codigo, @"\bFROM\s+(\w+)\b(?!\s*[.,])", RegexOptions.IgnoreCase);
         string fimDoComando = "";
+        if (Regex.IsMatch(codigo, @"^\s*SELECT\b", RegexOptions.IgnoreCase) && Regex.Matches(codigo, @"\bFROM\b", RegexOptions.IgnoreCase).Count == 1
+            && !Regex.IsMatch(codigo, @"\b(ORDER\s+BY|GROUP\s+BY|UNION|JOIN|COUNT|SUM|MAX|MIN|AVG)\b", RegexOptions.IgnoreCase)
+            && tabela.Success && Esquema.Chaves.TryGetValue(tabela.Groups[1].Value, out string? chave))
+            fimDoComando = " ORDER BY " + chave;
+        // TOP (n) -> LIMIT n; OUTPUT INSERTED.x -> RETURNING x, at the end of the statement.
         texto = Regex.Replace(texto, @"\bTOP\s*\(?\s*(\d+)\s*\)?", m => { fimDoComando += " LIMIT " + m.Groups[1].Value; return ""; }, RegexOptions.IgnoreCase);
         texto = Regex.Replace(texto, @"\bOUTPUT\s+INSERTED\.(\w+)", m => { fimDoComando += " RETURNING " + m.Groups[1].Value; return ""; }, RegexOptions.IgnoreCase);
         if (fimDoComando.Length > 0)
