@@ -161,6 +161,34 @@ namespace FenraTor.Tests
             Assert.Equal("Cancelado", sql.SelectAtendimentoGrid(iSuporte).AsEnumerable().Single(r => r.Field<int>("Id") == iHoje)["Status"]);
         }
 
+        /// <summary>Consulta > Agendamentos > Concluir Atendimento saves the visit and keeps its pending item.</summary>
+        [Fact]
+        public void ConcluirAgendamentoMantemAPendencia()
+        {
+            string sNome = Apoio.Unico("Suporte");
+            int iSuporte = NovoSuporte(sNome);
+            int iId = Apoio.NovoAtendimento(("pNomeSuporte", sNome), ("pCodSuporte", iSuporte), ("pCodCliente", 33), ("pClienteNomeEmpresa", "Cliente 33"), ("pPessoaAtendida", "Maria"),
+                ("pHoraInicio", "08:00:00"), ("pHoraTermino", "09:00:00"), ("pDataAtendimento", DateTime.Today.AddDays(1)), ("pStatusAtendimento", "A"), ("pValorAtendimento", "0"), ("pCodSistema", "1"));
+            sql.InserePendenciaAtendimento("Levar certificado", iId, "P", iSuporte, 33, 3, "Cliente 33", sNome, "Responsavel");
+
+            using (FrmAgendamentos frm = new FrmAgendamentos(sql.SelectAgendamentos(iSuporte, 1), iSuporte))
+            {
+                frm.Show();
+                DataGridView grade = Apoio.Controle<DataGridView>(frm, "DgvDados");
+                grade.CurrentCell = grade.Rows[0].Cells[0];
+                Apoio.Respondendo(DialogResult.Yes, () => Apoio.Chama(frm, "BtnMudaStatus_Click"), visita =>
+                {
+                    Apoio.Controle<DateTimePicker>(visita, "DateAtedimento").Value = DateTime.Today;
+                    Apoio.Controle<DateTimePicker>(visita, "TimeInicio").Value = DateTime.Today;
+                    Apoio.Chama(visita, "BtnSalvar_Click");
+                });
+            }
+
+            Assert.Equal("C", sql.SelectAlteraAtendimento(iId).Rows[0]["fStatusAtendimento"]);
+            DataRow pendencia = sql.SelectPendenciaAtendimento(iId).Rows[0];
+            Assert.Equal(("Levar certificado", "P", 3), (pendencia["Obs"], pendencia["Status"], pendencia["Cod_RespSoluFk"]));
+        }
+
         [Fact]
         public void ExcluirAtendimentoRecusaCanceladoEApagaConcluido()
         {
@@ -207,6 +235,35 @@ namespace FenraTor.Tests
                 Apoio.Respondendo(DialogResult.Yes, () => Apoio.Chama(frm, "BtnExcluir_Click"));
             }
             Assert.Equal(0, sql.VerificaSeTemRegistroPendenciAtendimento(iId));
+        }
+
+        /// <summary>Editing a pending item reloads the list in Id order with the edited item still selected.</summary>
+        [Fact]
+        public void AlterarPendenciaMantemAOrdemEAPendenciaSelecionada()
+        {
+            int iPrimeira = Apoio.NovoAtendimento(("pStatusAtendimento", "C"), ("pValorAtendimento", "0"), ("pCodSistema", "1"));
+            int iSegunda = Apoio.NovoAtendimento(("pStatusAtendimento", "C"), ("pValorAtendimento", "0"), ("pCodSistema", "1"));
+            sql.InserePendenciaAtendimento("Primeira", iPrimeira, "P", 1, 2, 3, "Cliente", "Atendente", "Responsavel");
+            sql.InserePendenciaAtendimento("Segunda", iSegunda, "P", 1, 2, 3, "Cliente", "Atendente", "Responsavel");
+
+            using (FrmConsultaPendenciaAtendimentos frm = new FrmConsultaPendenciaAtendimentos())
+            {
+                frm.Show();
+                DataGridView grade = Apoio.Controle<DataGridView>(frm, "DgvDados");
+                DataGridViewRow linha = grade.Rows.Cast<DataGridViewRow>().Single(r => (int)r.Cells["Cod Atendimento Original"].Value == iPrimeira);
+                object iIdPendencia = linha.Cells[0].Value;
+                grade.CurrentCell = linha.Cells[0];
+                Apoio.Respondendo(DialogResult.Yes, () => Apoio.Chama(frm, "DgvDados_DoubleClick"), pendencia =>
+                {
+                    Apoio.Controle<RichTextBox>(pendencia, "RtextObs").Text = "Primeira revista";
+                    Apoio.Chama(pendencia, "BtnSalvar_Click");
+                });
+
+                int[] ids = grade.Rows.Cast<DataGridViewRow>().Select(r => (int)r.Cells[0].Value).ToArray();
+                Assert.Equal(ids.OrderBy(i => i), ids);
+                Assert.Equal(iIdPendencia, grade.CurrentRow.Cells[0].Value);
+                Assert.Equal("Primeira revista", grade.CurrentRow.Cells["Obs Pendencia"].Value);
+            }
         }
 
         /// <summary>Relatórios > Atendimentos por Atendente: the sheet that Excel shows (the stand-in's Pasta1.csv).</summary>
