@@ -17,6 +17,8 @@ public static class Traducao
         // Walk the text once so that nothing inside a string literal or a quoted name is touched.
         int i = 0;
         var fora = new StringBuilder();
+        // The statement's code with each literal as a space, for the checks below.
+        var codigo = new StringBuilder();
         while (i < sql.Length)
         {
             char c = sql[i];
@@ -25,6 +27,7 @@ public static class Traducao
                 int fim = FimDoLiteral(sql, i);
                 string trecho = TraduzTrecho(fora.ToString(), nomes);
                 saida.Append(trecho);
+                codigo.Append(fora).Append(' ');
                 fora.Clear();
                 string literal = sql.Substring(i, fim - i);
                 // AS 'alias' becomes AS "alias".
@@ -40,15 +43,16 @@ public static class Traducao
             }
         }
         saida.Append(TraduzTrecho(fora.ToString(), nomes));
+        codigo.Append(fora);
         string texto = TraduzFormat(saida.ToString());
 
         // SQL Server reads a table through its clustered primary key, PostgreSQL in the order the
         // rows lie on disk: a SELECT of one table with no order of its own gets the key's order.
-        string codigo = Regex.Replace(texto, @"'(?:[^']|'')*'|""[^""]*""", " ");
-        var tabela = Regex.Match(codigo, @"\bFROM\s+(\w+)\b(?!\s*[.,])", RegexOptions.IgnoreCase);
+        string semLiterais = codigo.ToString();
+        var tabela = Regex.Match(semLiterais, @"\bFROM\s+(\w+)\b(?!\s*[.,])", RegexOptions.IgnoreCase);
         string fimDoComando = "";
-        if (Regex.IsMatch(codigo, @"^\s*SELECT\b", RegexOptions.IgnoreCase) && Regex.Matches(codigo, @"\bFROM\b", RegexOptions.IgnoreCase).Count == 1
-            && !Regex.IsMatch(codigo, @"\b(ORDER\s+BY|GROUP\s+BY|UNION|JOIN|COUNT|SUM|MAX|MIN|AVG)\b", RegexOptions.IgnoreCase)
+        if (Regex.IsMatch(semLiterais, @"^\s*SELECT\b", RegexOptions.IgnoreCase) && Regex.Matches(semLiterais, @"\bFROM\b", RegexOptions.IgnoreCase).Count == 1
+            && !Regex.IsMatch(semLiterais, @"\b(ORDER\s+BY|GROUP\s+BY|UNION|JOIN|COUNT|SUM|MAX|MIN|AVG)\b", RegexOptions.IgnoreCase)
             && tabela.Success && Esquema.Chaves.TryGetValue(tabela.Groups[1].Value, out string? chave))
             fimDoComando = " ORDER BY " + chave;
         // TOP (n) -> LIMIT n; OUTPUT INSERTED.x -> RETURNING x, at the end of the statement.
