@@ -71,6 +71,8 @@ if [ "$MODO" = testes ] || [ ! -f "$CONFIG" ]; then
 LocalBD=127.0.0.1
 Porta=$PORTA
 NomeBanco=Banco_AtendimentoExterno
+Usuario=sa
+Senha=SUA_SENHA_AQUI
 ConexaoPostgreSQL=Server=127.0.0.1;Port=5432;User Id=$USUARIO;Password=$SENHA;Database=$BANCO_SIG;
 ConexaoMySQL=Persist Security Info=False;server=127.0.0.1;database=$BANCO_SITE;uid=$USUARIO;pwd=$SENHA;
 INI

@@ -40,8 +40,8 @@ namespace FenraTor.Classes
                 try
                 {
                     MySqlConnection conn;
-                    string myConnectionString = "Persist Security Info=False;server=db.example;database=site_db;uid=<user>;pwd=<password>;";
-                    // Config.ini [ConfigBD] ConexaoMySQL replaces the written address when present.
+                    string myConnectionString = "Persist Security Info=False;server=db.example;database=site_db;";
+                    // Config.ini [ConfigBD] ConexaoMySQL, with the user and password, replaces the written address when present.
                     string sConexaoConfig = new INIFile(Environment.CurrentDirectory.ToString() + "\\Config.ini").Read("ConfigBD", "ConexaoMySQL");
                     if (!string.IsNullOrEmpty(sConexaoConfig)) myConnectionString = sConexaoConfig;
 
@@ -76,20 +76,21 @@ namespace FenraTor.Classes
 
             try
             {
-                // Each AcessoMySQL() call creates and opens a separate connection, so the state
-                // check, the command, the adapter and the Close call each work on different
-                // connection objects.
-                if (AcessoMySQL().State == ConnectionState.Closed) { AcessoMySQL().Open(); }
+                // One connection serves the state check, the command, the adapter and the Close
+                // call, and the using block disposes it.
+                MySqlConnection conn = AcessoMySQL();
+                if (conn.State == ConnectionState.Closed) { conn.Open(); }
 
-                using (MySqlCommand cmm = AcessoMySQL().CreateCommand())
+                using (conn)
+                using (MySqlCommand cmm = conn.CreateCommand())
                 {
                     cmm.CommandText = strComando;
 
-                    // The adapter is built from the SQL text and yet another connection; cmm only
+                    // The adapter is built from the SQL text and the same connection; cmm only
                     // supplies the text.
-                    MySqlDataAdapter MyDA = new MySqlDataAdapter(cmm.CommandText, AcessoMySQL());
+                    MySqlDataAdapter MyDA = new MySqlDataAdapter(cmm.CommandText, conn);
                     MyDA.Fill(result);
-                    AcessoMySQL().Close();
+                    conn.Close();
 
                     return result;                      //retorna a pesquisa
                 }
@@ -111,15 +112,17 @@ namespace FenraTor.Classes
 
             try
             {
-                if (AcessoMySQL().State == ConnectionState.Closed) { AcessoMySQL().Open(); }
+                MySqlConnection conn = AcessoMySQL();
+                if (conn.State == ConnectionState.Closed) { conn.Open(); }
 
-                using (MySqlCommand cmm = AcessoMySQL().CreateCommand())
+                using (conn)
+                using (MySqlCommand cmm = conn.CreateCommand())
                 {
                     cmm.CommandText = strComando;
 
-                    MySqlDataAdapter MyDA = new MySqlDataAdapter(cmm.CommandText, AcessoMySQL());
+                    MySqlDataAdapter MyDA = new MySqlDataAdapter(cmm.CommandText, conn);
                     MyDA.Fill(result);
-                    AcessoMySQL().Close();
+                    conn.Close();
 
                     return result;                      //retorna a pesquisa
                 }
@@ -167,19 +170,21 @@ namespace FenraTor.Classes
 
             try
             {
-                if (AcessoMySQL().State == ConnectionState.Closed) { AcessoMySQL().Open(); }
+                MySqlConnection conn = AcessoMySQL();
+                if (conn.State == ConnectionState.Closed) { conn.Open(); }
 
-                using (MySqlCommand cmm = AcessoMySQL().CreateCommand())
+                using (conn)
+                using (MySqlCommand cmm = conn.CreateCommand())
                 {
                     cmm.CommandText = strComando;
 
-                    MySqlDataAdapter MyDA = new MySqlDataAdapter(cmm.CommandText, AcessoMySQL());
+                    MySqlDataAdapter MyDA = new MySqlDataAdapter(cmm.CommandText, conn);
                     // Null search values become empty strings so the parameters always exist. Mode
                     // 0 binds them too even though the SQL does not use them.
                     MyDA.SelectCommand.Parameters.AddWithValue("@pPesq1", pPesq1 ?? "");
                     MyDA.SelectCommand.Parameters.AddWithValue("@pPesq2", pPesq2 ?? "");
                     MyDA.Fill(result);
-                    AcessoMySQL().Close();
+                    conn.Close();
 
                     return result;                      //retorna a pesquisa
                 }

@@ -22,8 +22,8 @@ namespace FenraTor.Classes
                 NpgsqlConnection conn;
 
                 //Releases
-                string myConnectionString = "Server=10.1.1.222;Port=5432;User Id=postgres;Password=<password>;Database=SIG;";
-                // Config.ini [ConfigBD] ConexaoPostgreSQL replaces the written address when present.
+                string myConnectionString = "Server=10.1.1.222;Port=5432;Database=SIG;";
+                // Config.ini [ConfigBD] ConexaoPostgreSQL, with the user and password, replaces the written address when present.
                 string sConexaoConfig = new INIFile(Environment.CurrentDirectory.ToString() + "\\Config.ini").Read("ConfigBD", "ConexaoPostgreSQL");
                 if (!string.IsNullOrEmpty(sConexaoConfig)) myConnectionString = sConexaoConfig;
                 
@@ -50,15 +50,17 @@ namespace FenraTor.Classes
             string strComando = "SELECT A1_CODCLI AS \"Cod.Cliente\", CASE WHEN A1_FJ = 'J' THEN 'Juridica' WHEN A1_FJ = 'F' THEN 'Fisica' ELSE'Não definido' END AS \"Pessoa\", A1_NOMCLI AS \"Nome\", A1_FANTASI AS \"Nome.Fantasia\", CASE WHEN LENGTH(A1_CICLI ) >= 14 THEN REGEXP_REPLACE(A1_CICLI, '(\\d{2})(\\d{3})(\\d{3})(\\d{4})(\\d{2})', '\\1.\\2.\\3/\\4-\\5') WHEN LENGTH(A1_CICLI ) = 11 THEN REGEXP_REPLACE(A1_CICLI, '(\\d{3})(\\d{3})(\\d{3})(\\d{2})', '\\1.\\2.\\3-\\4') END AS \"CNPJ.CPF\", A1_RGCLI AS \"InsEstad - RG\", A1_RESCLI AS \"Endereço\", A1_NUMEND AS \"Numero\", A1_BAICLI AS \"Bairro\", A1_CIDCLI AS \"Cidade\", A1_UFCLI AS \"Estado\", A1_CEPCLI AS \"CEP\", A1_FONCOM AS \"Fone Comercial\", A1_DTCAD AS \"Data Cadastro\", A1_CODVEND as \"Cod. Rep\", (SELECT A3_NOME FROM SA3010 WHERE A3_CODVEN = SA1010.A1_CODVEND) AS \"Nome.Rep\", A1_CODMUN AS \"Cod.Cidade\", CASE WHEN A1_PLSIG = '9' THEN 'Sig. Pro' WHEN A1_PLSIG = '6' THEN 'CTe' WHEN A1_PLSIG = '4' THEN 'CTe-OS' WHEN A1_PLSIG = '5' THEN 'SIG-Food' WHEN A1_PLSIG = '2' THEN 'SIG-Basic' WHEN A1_PLSIG = '1' THEN 'SIG-Light' ELSE'Não Definido.' END AS \"Plano Sistema\" FROM SA1010 WHERE A1_TPASSIS IS NOT NULL AND A1_VALOMEN > 0 AND A1_QTASAL > 0 AND A1_ATIVO = 'S' ORDER BY A1_CODCLI DESC;";
             try
             {
-                // As in the MySQL class, each AcessoPostgreSQL() call opens a new connection, and
-                // none of them are closed here.
-                if (AcessoPostgreSQL().State == ConnectionState.Closed) { AcessoPostgreSQL().Open(); }
+                // As in the MySQL class, one connection serves the whole call, and the using block
+                // disposes it.
+                NpgsqlConnection conn = AcessoPostgreSQL();
+                if (conn.State == ConnectionState.Closed) { conn.Open(); }
 
-                using (NpgsqlCommand cmm = AcessoPostgreSQL().CreateCommand())
+                using (conn)
+                using (NpgsqlCommand cmm = conn.CreateCommand())
                 {
                     cmm.CommandText = strComando;
 
-                    NpgsqlDataAdapter MyDA = new NpgsqlDataAdapter(cmm.CommandText, AcessoPostgreSQL());
+                    NpgsqlDataAdapter MyDA = new NpgsqlDataAdapter(cmm.CommandText, conn);
                     MyDA.Fill(result);
 
                     return result;                      //retorna a pesquisa
@@ -81,13 +83,15 @@ namespace FenraTor.Classes
             string strComando = "SELECT a3_codven AS \"Cod.Representante\",\ta3_nome AS \"Nome\",\ta3_fone AS \"Tel.Contato\",a3_cidade as \"Cidade\",a3_uf as \"Estado\",a3_contat1 as \"Contato\",a3_emailpr as \"Email.Principal\",a3_emailc1 as \"Email.Contat1\",a3_emailc2 as \"Email.Contat2\" FROM sa3010 WHERE a3_codven = @pCodRep AND (a3_tipocad = '4' OR a3_tipocad = '2' ) AND a3_ativo = 'S' LIMIT 1;";
             try
             {
-                if (AcessoPostgreSQL().State == ConnectionState.Closed) { AcessoPostgreSQL().Open(); }
+                NpgsqlConnection conn = AcessoPostgreSQL();
+                if (conn.State == ConnectionState.Closed) { conn.Open(); }
 
-                using (NpgsqlCommand cmm = AcessoPostgreSQL().CreateCommand())
+                using (conn)
+                using (NpgsqlCommand cmm = conn.CreateCommand())
                 {
                     cmm.CommandText = strComando;
 
-                    NpgsqlDataAdapter MyDA = new NpgsqlDataAdapter(cmm.CommandText, AcessoPostgreSQL());
+                    NpgsqlDataAdapter MyDA = new NpgsqlDataAdapter(cmm.CommandText, conn);
                     MyDA.SelectCommand.Parameters.AddWithValue("@pCodRep", pCodRep ?? "");
                     MyDA.Fill(result);
 
@@ -108,7 +112,7 @@ namespace FenraTor.Classes
         /// </summary>
         public int SelectScalar(string sql)
         {
-            // The using block disposes the connection here, unlike the other query methods.
+            // The using block disposes the connection here, as in the other query methods.
             using (NpgsqlConnection conn = AcessoPostgreSQL())
             {
                 using (NpgsqlCommand cmd = new NpgsqlCommand(sql, conn))

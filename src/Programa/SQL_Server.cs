@@ -19,8 +19,8 @@ namespace Programa
             try
             {
                 SqlConnection sConAcesso = new SqlConnection("Data Source = " +
-                    sLocalBD + "\\SQLEXPRESS" + ", " + sPorta + "; Persist Security Info = False; User ID = sa; " +
-                     "Password = SUA_SENHA_AQUI; Initial Catalog = " + sNomeBanco + ";");
+                    sLocalBD + "\\SQLEXPRESS" + ", " + sPorta + "; Persist Security Info = False; User ID = " + iniConfig.Read("ConfigBD", "Usuario") + "; " +
+                     "Password = " + iniConfig.Read("ConfigBD", "Senha") + "; Initial Catalog = " + sNomeBanco + ";");
                 sConAcesso.Open();
                 return sConAcesso;
             }
@@ -47,11 +47,13 @@ namespace Programa
             try
             {
 
-                if (AcessoSQLServer().State == ConnectionState.Closed)
+                SqlConnection sConexao = AcessoSQLServer();
+                if (sConexao.State == ConnectionState.Closed)
                 {
-                    AcessoSQLServer().Open();
+                    sConexao.Open();
                 }
-                using (SqlCommand sCmdSQLSERVER = AcessoSQLServer().CreateCommand())
+                using (sConexao)
+                using (SqlCommand sCmdSQLSERVER = sConexao.CreateCommand())
                 {
                     String sSql = ""
 
@@ -91,12 +93,14 @@ namespace Programa
         {
             try
             {
-                if (AcessoSQLServer().State == ConnectionState.Closed)
+                SqlConnection sConexao = AcessoSQLServer();
+                if (sConexao.State == ConnectionState.Closed)
                 {
-                    AcessoSQLServer().Open();
+                    sConexao.Open();
                 }
 
-                using (SqlCommand sCmdSQLSERVER = AcessoSQLServer().CreateCommand())
+                using (sConexao)
+                using (SqlCommand sCmdSQLSERVER = sConexao.CreateCommand())
                 {
                     string sSql = "insert into Atendimentos" +
                         "(fNomeSuporte, fDataAtendimento, fHoraInicio, fHoraTermino," +
@@ -118,7 +122,7 @@ namespace Programa
                         "fFechamentoPedido,fPedidoCompra, fNotaEspelho, fMovBanco, fGerenciadorBoletos, fMovCaixa," +
                         "fLiquidacao, fCompensacao, fBaixaCartao, fBaixaPagar, fTitulosPagar, fCodSuporte," +
                         "fCodCliente, fStatusAtendimento, fObsG, fValorAtendimento, fCodSistemafk)" +
-                        " OUTPUT INSERTED.ID values ( @NomeSuporte, '" + pDataAtendimento.ToString("dd-MM-yyyy") + "', @HoraInicio, @HoraTermino, " + pImplantacaoManutencao + ", @PessoaAtendida, " + fFornecedor + ", " + fGrupoSubGrupo + ", " + fVendedor + ", @Cliente, " + pCadastroCliente + ", " + pProduto + ", " + pTitulosReceber + ", " + pContasVencidasVencer + ", " + pBaixaReceber + ", @Pendencia, @Obs, " + pComissao + ", " + pCardex + ", " + pAnaliseCompra + ", " + pApontamentoEstoque + ", " + pSaldoCliente + ", " + pCurvaABCProdutos + ", " + pExtratoVendaCliente + ", " + pBaixaDiariasReceber + ", " + pCurvaABCClientes + ", " + pContasVencidasAvencerReceber + ", " + pDRE + ", " + pExtratoBancoCaixa + ", " + pFluxoCaixaRealizado + ", " + pCustoAcumulado + ", " + pBaixasDiariasPagar + ", " + pVendaAnalitita + ", " + pRegistroEntradaSaida + ", " + pSaldoEstoque + ", " + pBalanco + ", " + pInventario + ", " + pMovInterna + ", " + pTabelaPreco + ", " + pLOG + ", " + pBackupXML + ", " + pBackupSistema + ", " + pVeiculos + ", " + pFechamentoOS + ", " + pOrdemServico + ", " + pAberturaOS + ", " + pObjeto + ", " + pCustoProducao + ", " + pEstruturaProduto + ", " + pKitProduto + ", " + pPostoVendaPDV + ", " + pDevolucaoV + ", " + pCopiarNFCeEspelhoNota + ", " + pFechamentoVendaFaturar + ", " + pPedidoVenda + ", " + pOrcamentoCondicional + ", " + pFazerNFCeNFe002 + ", " + pNFe + ", " + pNFCe + ", " + pEspelho + ", " + pSpedPisCofins + ", " + pSpedFiscal + ", " + pSintegra + ", " + pFormacaoPreco + ", " + pDevolucao + ", " + pCotacaoPreco + ", " + pFechamentoPedido + ", " + pPedidoCompra + ", " + pNotaEspelho + ", " + pMovBanco + ", " + pGerenciadorBoletos + ", " + pMovCaixa + ", " + pLiquidacao + ", " + pCompensacao + ", " + pBaixaCartao + ", " + pBaixaPagar + ", " + pTitulosPagar + ", " + pCodSuporte + ", " + pCodCliente + ", @StatusAtendimento , @ObsG, @ValorAtendimento, @CodSistema); ";
+                        " OUTPUT INSERTED.ID values ( @NomeSuporte, '" + pDataAtendimento.ToString("yyyyMMdd") + "', @HoraInicio, @HoraTermino, " + pImplantacaoManutencao + ", @PessoaAtendida, " + fFornecedor + ", " + fGrupoSubGrupo + ", " + fVendedor + ", @Cliente, " + pCadastroCliente + ", " + pProduto + ", " + pTitulosReceber + ", " + pContasVencidasVencer + ", " + pBaixaReceber + ", @Pendencia, @Obs, " + pComissao + ", " + pCardex + ", " + pAnaliseCompra + ", " + pApontamentoEstoque + ", " + pSaldoCliente + ", " + pCurvaABCProdutos + ", " + pExtratoVendaCliente + ", " + pBaixaDiariasReceber + ", " + pCurvaABCClientes + ", " + pContasVencidasAvencerReceber + ", " + pDRE + ", " + pExtratoBancoCaixa + ", " + pFluxoCaixaRealizado + ", " + pCustoAcumulado + ", " + pBaixasDiariasPagar + ", " + pVendaAnalitita + ", " + pRegistroEntradaSaida + ", " + pSaldoEstoque + ", " + pBalanco + ", " + pInventario + ", " + pMovInterna + ", " + pTabelaPreco + ", " + pLOG + ", " + pBackupXML + ", " + pBackupSistema + ", " + pVeiculos + ", " + pFechamentoOS + ", " + pOrdemServico + ", " + pAberturaOS + ", " + pObjeto + ", " + pCustoProducao + ", " + pEstruturaProduto + ", " + pKitProduto + ", " + pPostoVendaPDV + ", " + pDevolucaoV + ", " + pCopiarNFCeEspelhoNota + ", " + pFechamentoVendaFaturar + ", " + pPedidoVenda + ", " + pOrcamentoCondicional + ", " + pFazerNFCeNFe002 + ", " + pNFe + ", " + pNFCe + ", " + pEspelho + ", " + pSpedPisCofins + ", " + pSpedFiscal + ", " + pSintegra + ", " + pFormacaoPreco + ", " + pDevolucao + ", " + pCotacaoPreco + ", " + pFechamentoPedido + ", " + pPedidoCompra + ", " + pNotaEspelho + ", " + pMovBanco + ", " + pGerenciadorBoletos + ", " + pMovCaixa + ", " + pLiquidacao + ", " + pCompensacao + ", " + pBaixaCartao + ", " + pBaixaPagar + ", " + pTitulosPagar + ", " + pCodSuporte + ", " + pCodCliente + ", @StatusAtendimento , @ObsG, @ValorAtendimento, @CodSistema); ";
 
                     sCmdSQLSERVER.CommandText = sSql;
                     AdicionaParametro(sCmdSQLSERVER, "@NomeSuporte", pNomeSuporte);
@@ -147,15 +151,17 @@ namespace Programa
         {
             try
             {
-                if (AcessoSQLServer().State == ConnectionState.Closed)
+                SqlConnection sConexao = AcessoSQLServer();
+                if (sConexao.State == ConnectionState.Closed)
                 {
-                    AcessoSQLServer().Open();
+                    sConexao.Open();
                 }
 
-                using (SqlCommand sCmdSQLSERVER = AcessoSQLServer().CreateCommand())
+                using (sConexao)
+                using (SqlCommand sCmdSQLSERVER = sConexao.CreateCommand())
                 {
                     string sSql = "Update Atendimentos set fNomeSuporte = @NomeSuporte, fDataAtendimento = "+
-                        "'"+pDataAtendimento.ToString("dd-MM-yyyy")+"', fHoraInicio = @HoraInicio, fHoraTermino = "+
+                        "'"+pDataAtendimento.ToString("yyyyMMdd")+"', fHoraInicio = @HoraInicio, fHoraTermino = "+
                         "@HoraTermino, fImplantacaoManutencao = " + pImplantacaoManutencao + "," +
                         "fPessoaAtendida = @PessoaAtendida, fFornecedor = " + fFornecedor + ",fGrupoSubGrupo = " + fGrupoSubGrupo + ",fVendedor = " + fVendedor + ",fCliente = @Cliente,"+
                         "fCadastroCliente = " + pCadastroCliente + ",fProduto = " + pProduto + ",fTitulosReceber = " + pTitulosReceber + ", fContasVencidasVencer = " + pContasVencidasVencer + ", fBaixaReceber = " + pBaixaReceber + ", "+
@@ -204,12 +210,14 @@ namespace Programa
         {
             try
             {
-                if (AcessoSQLServer().State == ConnectionState.Closed)
+                SqlConnection sConexao = AcessoSQLServer();
+                if (sConexao.State == ConnectionState.Closed)
                 {
-                    AcessoSQLServer().Open();
+                    sConexao.Open();
                 }
 
-                using (SqlCommand sCmdSQLSERVER = AcessoSQLServer().CreateCommand())
+                using (sConexao)
+                using (SqlCommand sCmdSQLSERVER = sConexao.CreateCommand())
                 {
                     string sSql = "INSERT INTO Pendencia_Atendimentos "+
                         "(Obs, Id_AtendimentoFk, Status, Data_Insert,"+
@@ -240,12 +248,14 @@ namespace Programa
         {
             try
             {
-                if (AcessoSQLServer().State == ConnectionState.Closed)
+                SqlConnection sConexao = AcessoSQLServer();
+                if (sConexao.State == ConnectionState.Closed)
                 {
-                    AcessoSQLServer().Open();
+                    sConexao.Open();
                 }
 
-                using (SqlCommand sCmdSQLSERVER = AcessoSQLServer().CreateCommand())
+                using (sConexao)
+                using (SqlCommand sCmdSQLSERVER = sConexao.CreateCommand())
                 {
                     string sSql = "Update Pendencia_Atendimentos set " +
                         "Obs = @Obs, Status = @Status, Cod_AtendenteFk = " + pCodAtendente + ", Cod_Cliente = " + pCodCliente + ", " +
@@ -273,12 +283,14 @@ namespace Programa
         {
             try
             {
-                if (AcessoSQLServer().State == ConnectionState.Closed)
+                SqlConnection sConexao = AcessoSQLServer();
+                if (sConexao.State == ConnectionState.Closed)
                 {
-                    AcessoSQLServer().Open();
+                    sConexao.Open();
                 }
 
-                using (SqlCommand sCmdSQLSERVER = AcessoSQLServer().CreateCommand())
+                using (sConexao)
+                using (SqlCommand sCmdSQLSERVER = sConexao.CreateCommand())
                 {
                     string sSql = "Update Pendencia_Atendimentos set " +
                         " Status = @Status  where Id_Pendencia = " + pId + "; ";
@@ -302,16 +314,18 @@ namespace Programa
             String pSSQL = "select * from Pendencia_Atendimentos where Id_AtendimentoFk = " + pIdAtendimentoFk + ";";
             try
             {
-                if (AcessoSQLServer().State == ConnectionState.Closed)
+                SqlConnection sConexao = AcessoSQLServer();
+                if (sConexao.State == ConnectionState.Closed)
                 {
-                    AcessoSQLServer().Open();
+                    sConexao.Open();
                 }
 
-                using (SqlCommand pComando = AcessoSQLServer().CreateCommand())
+                using (sConexao)
+                using (SqlCommand pComando = sConexao.CreateCommand())
                 {
                     pComando.CommandText = pSSQL;
 
-                    SqlDataAdapter pAdaptador = new SqlDataAdapter(pComando.CommandText, AcessoSQLServer());
+                    SqlDataAdapter pAdaptador = new SqlDataAdapter(pComando.CommandText, sConexao);
                     pAdaptador.Fill(pTabela);
 
                     return Convert.ToInt32(pTabela.Rows.Count.ToString());
@@ -327,11 +341,13 @@ namespace Programa
         {
             try
             {
-                if (AcessoSQLServer().State == ConnectionState.Closed)
+                SqlConnection sConexao = AcessoSQLServer();
+                if (sConexao.State == ConnectionState.Closed)
                 {
-                    AcessoSQLServer().Open();
+                    sConexao.Open();
                 }
-                using (SqlCommand sCmdSQLSERVER = AcessoSQLServer().CreateCommand())
+                using (sConexao)
+                using (SqlCommand sCmdSQLSERVER = sConexao.CreateCommand())
                 {
                     string sSql = "delete from Pendencia_Atendimentos where Id_Pendencia = " + pId;
                     sCmdSQLSERVER.CommandText = sSql;
@@ -351,12 +367,14 @@ namespace Programa
             DataTable pTabela = new DataTable();
             try
             {
-                if (AcessoSQLServer().State == ConnectionState.Closed)
+                SqlConnection sConexao = AcessoSQLServer();
+                if (sConexao.State == ConnectionState.Closed)
                 {
-                    AcessoSQLServer().Open();
+                    sConexao.Open();
                 }
 
-                using (SqlCommand pComando = AcessoSQLServer().CreateCommand())
+                using (sConexao)
+                using (SqlCommand pComando = sConexao.CreateCommand())
                 {
                     pComando.CommandText = "select Id_Pendencia as 'Id Pendencia'," +
                         "Id_AtendimentoFk as 'Cod Atendimento Original', Obs as 'Obs Pendencia', Cod_AtendenteFk as 'Cod.Atendente'," +
@@ -369,7 +387,7 @@ namespace Programa
                         "END as 'Status'," +
                         "Data_Insert as 'Data de Inclusao'" +
                         "from Pendencia_Atendimentos;";
-                    SqlDataAdapter pAdaptador = new SqlDataAdapter(pComando.CommandText, AcessoSQLServer());
+                    SqlDataAdapter pAdaptador = new SqlDataAdapter(pComando.CommandText, sConexao);
                     pAdaptador.Fill(pTabela);
 
                     return pTabela;
@@ -387,16 +405,18 @@ namespace Programa
             String pSSQL = "Select * from Pendencia_Atendimentos where Id_Pendencia = " + pId;
             try
             {
-                if (AcessoSQLServer().State == ConnectionState.Closed)
+                SqlConnection sConexao = AcessoSQLServer();
+                if (sConexao.State == ConnectionState.Closed)
                 {
-                    AcessoSQLServer().Open();
+                    sConexao.Open();
                 }
 
-                using (SqlCommand pComando = AcessoSQLServer().CreateCommand())
+                using (sConexao)
+                using (SqlCommand pComando = sConexao.CreateCommand())
                 {
                     pComando.CommandText = pSSQL;
 
-                    SqlDataAdapter pAdaptador = new SqlDataAdapter(pComando.CommandText, AcessoSQLServer());
+                    SqlDataAdapter pAdaptador = new SqlDataAdapter(pComando.CommandText, sConexao);
                     pAdaptador.Fill(pTabela);
 
                     return pTabela;
@@ -412,11 +432,13 @@ namespace Programa
         {
             try
             {
-                if (AcessoSQLServer().State == ConnectionState.Closed)
+                SqlConnection sConexao = AcessoSQLServer();
+                if (sConexao.State == ConnectionState.Closed)
                 {
-                    AcessoSQLServer().Open();
+                    sConexao.Open();
                 }
-                using (SqlCommand sCmdSQLSERVER = AcessoSQLServer().CreateCommand())
+                using (sConexao)
+                using (SqlCommand sCmdSQLSERVER = sConexao.CreateCommand())
                 {
                     string sSql = "delete from Atendimentos where Id = " + pIdAtendimento;
                     sCmdSQLSERVER.CommandText = sSql;
@@ -465,16 +487,18 @@ namespace Programa
 
             try
             {
-                if (AcessoSQLServer().State == ConnectionState.Closed)
+                SqlConnection sConexao = AcessoSQLServer();
+                if (sConexao.State == ConnectionState.Closed)
                 {
-                    AcessoSQLServer().Open();
+                    sConexao.Open();
                 }
 
-                using (SqlCommand pComando = AcessoSQLServer().CreateCommand())
+                using (sConexao)
+                using (SqlCommand pComando = sConexao.CreateCommand())
                 {
                     pComando.CommandText = pSSQL;
 
-                    SqlDataAdapter pAdaptador = new SqlDataAdapter(pComando.CommandText, AcessoSQLServer());
+                    SqlDataAdapter pAdaptador = new SqlDataAdapter(pComando.CommandText, sConexao);
                     pAdaptador.Fill(pTabela);
 
                     return pTabela;
@@ -500,16 +524,18 @@ namespace Programa
 
             try
             {
-                if (AcessoSQLServer().State == ConnectionState.Closed)
+                SqlConnection sConexao = AcessoSQLServer();
+                if (sConexao.State == ConnectionState.Closed)
                 {
-                    AcessoSQLServer().Open();
+                    sConexao.Open();
                 }
 
-                SqlDataAdapter adapter = new SqlDataAdapter(ssql, AcessoSQLServer());
+                SqlDataAdapter adapter = new SqlDataAdapter(ssql, sConexao);
 
                 DataSet pTabela = new DataSet();
 
                 adapter.Fill(pTabela, inicio, fim, "Atendimentos");
+                sConexao.Close();
             }
             catch (SqlException sqlEx)
             {
@@ -524,18 +550,20 @@ namespace Programa
             DataTable pTabela = new DataTable();
             try
             {
-                if (AcessoSQLServer().State == ConnectionState.Closed)
+                SqlConnection sConexao = AcessoSQLServer();
+                if (sConexao.State == ConnectionState.Closed)
                 {
-                    AcessoSQLServer().Open();
+                    sConexao.Open();
                 }
 
-                using (SqlCommand pComando = AcessoSQLServer().CreateCommand())
+                using (sConexao)
+                using (SqlCommand pComando = sConexao.CreateCommand())
                 {
 
                     pComando.CommandText = "select * from Atendimentos where id = " + pId;
 
 
-                    SqlDataAdapter pAdaptador = new SqlDataAdapter(pComando.CommandText, AcessoSQLServer());
+                    SqlDataAdapter pAdaptador = new SqlDataAdapter(pComando.CommandText, sConexao);
                     pAdaptador.Fill(pTabela);
 
                     return pTabela;
@@ -552,18 +580,20 @@ namespace Programa
             DataTable pTabela = new DataTable();
             try
             {
-                if (AcessoSQLServer().State == ConnectionState.Closed)
+                SqlConnection sConexao = AcessoSQLServer();
+                if (sConexao.State == ConnectionState.Closed)
                 {
-                    AcessoSQLServer().Open();
+                    sConexao.Open();
                 }
 
-                using (SqlCommand pComando = AcessoSQLServer().CreateCommand())
+                using (sConexao)
+                using (SqlCommand pComando = sConexao.CreateCommand())
                 {
 
                     pComando.CommandText = "select * from Pendencia_Atendimentos where Id_AtendimentoFk = " + pId;
 
 
-                    SqlDataAdapter pAdaptador = new SqlDataAdapter(pComando.CommandText, AcessoSQLServer());
+                    SqlDataAdapter pAdaptador = new SqlDataAdapter(pComando.CommandText, sConexao);
                     pAdaptador.Fill(pTabela);
 
                     return pTabela;
@@ -602,17 +632,19 @@ namespace Programa
                 "from Atendimentos where fCodCliente = "+ pCodCliente + " and fStatusAtendimento = 'C' order by Id Desc";
             try
             {
-                if (AcessoSQLServer().State == ConnectionState.Closed)
+                SqlConnection sConexao = AcessoSQLServer();
+                if (sConexao.State == ConnectionState.Closed)
                 {
-                    AcessoSQLServer().Open();
+                    sConexao.Open();
                 }
 
-                using (SqlCommand pComando = AcessoSQLServer().CreateCommand())
+                using (sConexao)
+                using (SqlCommand pComando = sConexao.CreateCommand())
                 {
 
                     pComando.CommandText = pSSQL;
 
-                    SqlDataAdapter pAdaptador = new SqlDataAdapter(pComando.CommandText, AcessoSQLServer());
+                    SqlDataAdapter pAdaptador = new SqlDataAdapter(pComando.CommandText, sConexao);
                     pAdaptador.Fill(pTabela);
 
                     return pTabela;
@@ -630,17 +662,19 @@ namespace Programa
             string pSSQL = "Select Valor_Atendimento from Cidades_Valor_Atendimentos where Cod_Municipio = "+ pCodMun+ "";
             try
             {
-                if (AcessoSQLServer().State == ConnectionState.Closed)
+                SqlConnection sConexao = AcessoSQLServer();
+                if (sConexao.State == ConnectionState.Closed)
                 {
-                    AcessoSQLServer().Open();
+                    sConexao.Open();
                 }
 
-                using (SqlCommand pComando = AcessoSQLServer().CreateCommand())
+                using (sConexao)
+                using (SqlCommand pComando = sConexao.CreateCommand())
                 {
 
                     pComando.CommandText = pSSQL;
 
-                    SqlDataAdapter pAdaptador = new SqlDataAdapter(pComando.CommandText, AcessoSQLServer());
+                    SqlDataAdapter pAdaptador = new SqlDataAdapter(pComando.CommandText, sConexao);
                     pAdaptador.Fill(pTabela);
 
                     return pTabela;
@@ -707,23 +741,25 @@ namespace Programa
                     $"     'Não Cobrado' " +
                     "END as 'Valor Atendimento' from Atendimentos where " +
                     "fCodSuporte = "+pCodSuporte+ " and fStatusAtendimento= 'A' "+
-                    "and fDataAtendimento = '"+DateTime.Now.ToString("dd-MM-yyyy")+"' order by Id Desc";
+                    "and fDataAtendimento = '"+DateTime.Now.ToString("yyyyMMdd")+"' order by Id Desc";
             }
 
 
             try
             {
-                if (AcessoSQLServer().State == ConnectionState.Closed)
+                SqlConnection sConexao = AcessoSQLServer();
+                if (sConexao.State == ConnectionState.Closed)
                 {
-                    AcessoSQLServer().Open();
+                    sConexao.Open();
                 }
 
-                using (SqlCommand pComando = AcessoSQLServer().CreateCommand())
+                using (sConexao)
+                using (SqlCommand pComando = sConexao.CreateCommand())
                 {
 
                     pComando.CommandText = pSSQL;
 
-                    SqlDataAdapter pAdaptador = new SqlDataAdapter(pComando.CommandText, AcessoSQLServer());
+                    SqlDataAdapter pAdaptador = new SqlDataAdapter(pComando.CommandText, sConexao);
                     pAdaptador.Fill(pTabela);
 
                     return pTabela;
@@ -739,11 +775,13 @@ namespace Programa
         {
             try
             {
-                if (AcessoSQLServer().State == ConnectionState.Closed)
+                SqlConnection sConexao = AcessoSQLServer();
+                if (sConexao.State == ConnectionState.Closed)
                 {
-                    AcessoSQLServer().Open();
+                    sConexao.Open();
                 }
-                using (SqlCommand sCmdSQLSERVER = AcessoSQLServer().CreateCommand())
+                using (sConexao)
+                using (SqlCommand sCmdSQLSERVER = sConexao.CreateCommand())
                 {
                     string sSql = "Update Atendimentos set fStatusAtendimento = 'X' where Id = " + pIdAtendimento;
                     sCmdSQLSERVER.CommandText = sSql;
@@ -765,12 +803,14 @@ namespace Programa
         {
             try
             {
-                if (AcessoSQLServer().State == ConnectionState.Closed)
+                SqlConnection sConexao = AcessoSQLServer();
+                if (sConexao.State == ConnectionState.Closed)
                 {
-                    AcessoSQLServer().Open();
+                    sConexao.Open();
                 }
 
-                using (SqlCommand sCmdSQLSERVER = AcessoSQLServer().CreateCommand())
+                using (sConexao)
+                using (SqlCommand sCmdSQLSERVER = sConexao.CreateCommand())
                 {
                     String sSql = "Insert into Suportes (fNomeSuporte, fEmail, fAtivo, fTipo, fSenha) " +
                         "Values ( @NomeSuporte, @Email," + pAtivo + "," +
@@ -794,12 +834,14 @@ namespace Programa
         {
             try
             {
-                if (AcessoSQLServer().State == ConnectionState.Closed)
+                SqlConnection sConexao = AcessoSQLServer();
+                if (sConexao.State == ConnectionState.Closed)
                 {
-                    AcessoSQLServer().Open();
+                    sConexao.Open();
                 }
 
-                using (SqlCommand sCmdSQLSERVER = AcessoSQLServer().CreateCommand())
+                using (sConexao)
+                using (SqlCommand sCmdSQLSERVER = sConexao.CreateCommand())
                 {
 
                     string sSql;
@@ -842,11 +884,13 @@ namespace Programa
         {
             try
             {
-                if (AcessoSQLServer().State == ConnectionState.Closed)
+                SqlConnection sConexao = AcessoSQLServer();
+                if (sConexao.State == ConnectionState.Closed)
                 {
-                    AcessoSQLServer().Open();
+                    sConexao.Open();
                 }
-                using (SqlCommand sCmdSQLSERVER = AcessoSQLServer().CreateCommand())
+                using (sConexao)
+                using (SqlCommand sCmdSQLSERVER = sConexao.CreateCommand())
                 {
                     string sSql = "delete from Suportes where Id = " + pId;
                     sCmdSQLSERVER.CommandText = sSql;
@@ -866,16 +910,18 @@ namespace Programa
             String pSSQL = "select * from Atendimentos where fCodSuporte = " + pIdUsuario + ";";
             try
             {
-                if (AcessoSQLServer().State == ConnectionState.Closed)
+                SqlConnection sConexao = AcessoSQLServer();
+                if (sConexao.State == ConnectionState.Closed)
                 {
-                    AcessoSQLServer().Open();
+                    sConexao.Open();
                 }
 
-                using (SqlCommand pComando = AcessoSQLServer().CreateCommand())
+                using (sConexao)
+                using (SqlCommand pComando = sConexao.CreateCommand())
                 {
                     pComando.CommandText = pSSQL;
 
-                    SqlDataAdapter pAdaptador = new SqlDataAdapter(pComando.CommandText, AcessoSQLServer());
+                    SqlDataAdapter pAdaptador = new SqlDataAdapter(pComando.CommandText, sConexao);
                     pAdaptador.Fill(pTabela);
 
                     return Convert.ToInt32(pTabela.Rows.Count.ToString());
@@ -892,12 +938,14 @@ namespace Programa
             DataTable pTabela = new DataTable();
             try
             {
-                if (AcessoSQLServer().State == ConnectionState.Closed)
+                SqlConnection sConexao = AcessoSQLServer();
+                if (sConexao.State == ConnectionState.Closed)
                 {
-                    AcessoSQLServer().Open();
+                    sConexao.Open();
                 }
 
-                using (SqlCommand pComando = AcessoSQLServer().CreateCommand())
+                using (sConexao)
+                using (SqlCommand pComando = sConexao.CreateCommand())
                 {
                     if (!String.IsNullOrEmpty(pCodSuporte))
                     {
@@ -925,12 +973,14 @@ namespace Programa
             DataTable pTabela = new DataTable();
             try
             {
-                if (AcessoSQLServer().State == ConnectionState.Closed)
+                SqlConnection sConexao = AcessoSQLServer();
+                if (sConexao.State == ConnectionState.Closed)
                 {
-                    AcessoSQLServer().Open();
+                    sConexao.Open();
                 }
 
-                using (SqlCommand pComando = AcessoSQLServer().CreateCommand())
+                using (sConexao)
+                using (SqlCommand pComando = sConexao.CreateCommand())
                 {
 
                     pComando.CommandText = "Select Id as Id, fNomeSuporte as Nome, fEmail as Email," +
@@ -940,7 +990,7 @@ namespace Programa
 
 
 
-                    SqlDataAdapter pAdaptador = new SqlDataAdapter(pComando.CommandText, AcessoSQLServer());
+                    SqlDataAdapter pAdaptador = new SqlDataAdapter(pComando.CommandText, sConexao);
                     pAdaptador.Fill(pTabela);
 
                     return pTabela;
@@ -957,12 +1007,14 @@ namespace Programa
             DataTable pTabela = new DataTable();
             try
             {
-                if (AcessoSQLServer().State == ConnectionState.Closed)
+                SqlConnection sConexao = AcessoSQLServer();
+                if (sConexao.State == ConnectionState.Closed)
                 {
-                    AcessoSQLServer().Open();
+                    sConexao.Open();
                 }
 
-                using (SqlCommand pComando = AcessoSQLServer().CreateCommand())
+                using (sConexao)
+                using (SqlCommand pComando = sConexao.CreateCommand())
                 {
 
                     pComando.CommandText = "Select Id as Id, fNomeSuporte as Nome, fEmail as Email," +
@@ -989,18 +1041,20 @@ namespace Programa
             DataTable pTabela = new DataTable();
             try
             {
-                if (AcessoSQLServer().State == ConnectionState.Closed)
+                SqlConnection sConexao = AcessoSQLServer();
+                if (sConexao.State == ConnectionState.Closed)
                 {
-                    AcessoSQLServer().Open();
+                    sConexao.Open();
                 }
 
-                using (SqlCommand pComando = AcessoSQLServer().CreateCommand())
+                using (sConexao)
+                using (SqlCommand pComando = sConexao.CreateCommand())
                 {
 
                     pComando.CommandText = "select * from Suportes where Id = " + pId;
 
 
-                    SqlDataAdapter pAdaptador = new SqlDataAdapter(pComando.CommandText, AcessoSQLServer());
+                    SqlDataAdapter pAdaptador = new SqlDataAdapter(pComando.CommandText, sConexao);
                     pAdaptador.Fill(pTabela);
 
                     return pTabela;
@@ -1018,12 +1072,14 @@ namespace Programa
             String pSSQL = "select * from Suportes where Id = '" + pCod + "' and fNomeSuporte = @Nome and fSenha = @Senha";
             try
             {
-                if (AcessoSQLServer().State == ConnectionState.Closed)
+                SqlConnection sConexao = AcessoSQLServer();
+                if (sConexao.State == ConnectionState.Closed)
                 {
-                    AcessoSQLServer().Open();
+                    sConexao.Open();
                 }
 
-                using (SqlCommand pComando = AcessoSQLServer().CreateCommand())
+                using (sConexao)
+                using (SqlCommand pComando = sConexao.CreateCommand())
                 {
                     pComando.CommandText = pSSQL;
                     AdicionaParametro(pComando, "@Nome", pNome);
@@ -1051,12 +1107,14 @@ namespace Programa
 
             try
             {
-                if (AcessoSQLServer().State == ConnectionState.Closed)
+                SqlConnection sConexao = AcessoSQLServer();
+                if (sConexao.State == ConnectionState.Closed)
                 {
-                    AcessoSQLServer().Open();
+                    sConexao.Open();
                 }
 
-                using (SqlCommand pComando = AcessoSQLServer().CreateCommand())
+                using (sConexao)
+                using (SqlCommand pComando = sConexao.CreateCommand())
                 {
 
                     pComando.CommandText = "select " +
@@ -1072,7 +1130,7 @@ namespace Programa
 
 
 
-                    SqlDataAdapter pAdaptador = new SqlDataAdapter(pComando.CommandText, AcessoSQLServer());
+                    SqlDataAdapter pAdaptador = new SqlDataAdapter(pComando.CommandText, sConexao);
                     pAdaptador.Fill(pTabela);
 
                     return pTabela;
@@ -1090,18 +1148,20 @@ namespace Programa
             DataTable pTabela = new DataTable();
             try
             {
-                if (AcessoSQLServer().State == ConnectionState.Closed)
+                SqlConnection sConexao = AcessoSQLServer();
+                if (sConexao.State == ConnectionState.Closed)
                 {
-                    AcessoSQLServer().Open();
+                    sConexao.Open();
                 }
 
-                using (SqlCommand pComando = AcessoSQLServer().CreateCommand())
+                using (sConexao)
+                using (SqlCommand pComando = sConexao.CreateCommand())
                 {
 
                     pComando.CommandText = "select * from Cidades_Valor_Atendimentos where Id = " + pId;
 
 
-                    SqlDataAdapter pAdaptador = new SqlDataAdapter(pComando.CommandText, AcessoSQLServer());
+                    SqlDataAdapter pAdaptador = new SqlDataAdapter(pComando.CommandText, sConexao);
                     pAdaptador.Fill(pTabela);
 
                     return pTabela;
@@ -1118,12 +1178,14 @@ namespace Programa
         {
             try
             {
-                if (AcessoSQLServer().State == ConnectionState.Closed)
+                SqlConnection sConexao = AcessoSQLServer();
+                if (sConexao.State == ConnectionState.Closed)
                 {
-                    AcessoSQLServer().Open();
+                    sConexao.Open();
                 }
 
-                using (SqlCommand sCmdSQLSERVER = AcessoSQLServer().CreateCommand())
+                using (sConexao)
+                using (SqlCommand sCmdSQLSERVER = sConexao.CreateCommand())
                 {
                     string sSql = "Update Cidades_Valor_Atendimentos set Valor_Atendimento = " +
                         "@ValorAtendimento where id = " + pId + "; ";
@@ -1151,19 +1213,21 @@ namespace Programa
 
             try
             {
-                if (AcessoSQLServer().State == ConnectionState.Closed)
+                SqlConnection sConexao = AcessoSQLServer();
+                if (sConexao.State == ConnectionState.Closed)
                 {
-                    AcessoSQLServer().Open();
+                    sConexao.Open();
                 }
 
-                using (SqlCommand pComando = AcessoSQLServer().CreateCommand())
+                using (sConexao)
+                using (SqlCommand pComando = sConexao.CreateCommand())
                 {
 
                     pComando.CommandText = "select * from BancosHomologacaoBoletos";
 
 
 
-                    SqlDataAdapter pAdaptador = new SqlDataAdapter(pComando.CommandText, AcessoSQLServer());
+                    SqlDataAdapter pAdaptador = new SqlDataAdapter(pComando.CommandText, sConexao);
                     pAdaptador.Fill(pTabela);
 
                     return pTabela;
@@ -1179,12 +1243,14 @@ namespace Programa
         {
             try
             {
-                if (AcessoSQLServer().State == ConnectionState.Closed)
+                SqlConnection sConexao = AcessoSQLServer();
+                if (sConexao.State == ConnectionState.Closed)
                 {
-                    AcessoSQLServer().Open();
+                    sConexao.Open();
                 }
 
-                using (SqlCommand sCmdSQLSERVER = AcessoSQLServer().CreateCommand())
+                using (sConexao)
+                using (SqlCommand sCmdSQLSERVER = sConexao.CreateCommand())
                 {
                     String sSql = "INSERT INTO Homologacao_Boleto " +
                         "(Razao_Social, Cnpj, Endereco, CEP, CodBanco, CodAgencia," +
@@ -1248,12 +1314,14 @@ namespace Programa
         {
             try
             {
-                if (AcessoSQLServer().State == ConnectionState.Closed)
+                SqlConnection sConexao = AcessoSQLServer();
+                if (sConexao.State == ConnectionState.Closed)
                 {
-                    AcessoSQLServer().Open();
+                    sConexao.Open();
                 }
 
-                using (SqlCommand sCmdSQLSERVER = AcessoSQLServer().CreateCommand())
+                using (sConexao)
+                using (SqlCommand sCmdSQLSERVER = sConexao.CreateCommand())
                 {
                     string sSql = "Update Homologacao_Boleto set Razao_Social = " +
                         "@Razao_Social, Cnpj = @Cnpj, Endereco = @Endereco, CEP = @CEP, "+
@@ -1314,12 +1382,14 @@ namespace Programa
         {
             try
             {
-                if (AcessoSQLServer().State == ConnectionState.Closed)
+                SqlConnection sConexao = AcessoSQLServer();
+                if (sConexao.State == ConnectionState.Closed)
                 {
-                    AcessoSQLServer().Open();
+                    sConexao.Open();
                 }
 
-                using (SqlCommand sCmdSQLSERVER = AcessoSQLServer().CreateCommand())
+                using (sConexao)
+                using (SqlCommand sCmdSQLSERVER = sConexao.CreateCommand())
                 {
                     string sSql = "Update Homologacao_Boleto set Status = 'C' where Id = " + pId + ";";
 
@@ -1340,18 +1410,20 @@ namespace Programa
             DataTable pTabela = new DataTable();
             try
             {
-                if (AcessoSQLServer().State == ConnectionState.Closed)
+                SqlConnection sConexao = AcessoSQLServer();
+                if (sConexao.State == ConnectionState.Closed)
                 {
-                    AcessoSQLServer().Open();
+                    sConexao.Open();
                 }
 
-                using (SqlCommand pComando = AcessoSQLServer().CreateCommand())
+                using (sConexao)
+                using (SqlCommand pComando = sConexao.CreateCommand())
                 {
 
                     pComando.CommandText = "select * from Homologacao_Boleto where Id = " + pId;
 
 
-                    SqlDataAdapter pAdaptador = new SqlDataAdapter(pComando.CommandText, AcessoSQLServer());
+                    SqlDataAdapter pAdaptador = new SqlDataAdapter(pComando.CommandText, sConexao);
                     pAdaptador.Fill(pTabela);
 
                     return pTabela;
@@ -1368,12 +1440,14 @@ namespace Programa
         {
             try
             {
-                if (AcessoSQLServer().State == ConnectionState.Closed)
+                SqlConnection sConexao = AcessoSQLServer();
+                if (sConexao.State == ConnectionState.Closed)
                 {
-                    AcessoSQLServer().Open();
+                    sConexao.Open();
                 }
 
-                using (SqlCommand sCmdSQLSERVER = AcessoSQLServer().CreateCommand())
+                using (sConexao)
+                using (SqlCommand sCmdSQLSERVER = sConexao.CreateCommand())
                 {
                     string sSql = "Update Homologacao_Boleto set " +
                         "Status = @Status, Arquivo_Config = @TextoIni, "+
@@ -1399,17 +1473,19 @@ namespace Programa
             DataTable pTabela = new DataTable();
             try
             {
-                if (AcessoSQLServer().State == ConnectionState.Closed)
+                SqlConnection sConexao = AcessoSQLServer();
+                if (sConexao.State == ConnectionState.Closed)
                 {
-                    AcessoSQLServer().Open();
+                    sConexao.Open();
                 }
 
-                using (SqlCommand pComando = AcessoSQLServer().CreateCommand())
+                using (sConexao)
+                using (SqlCommand pComando = sConexao.CreateCommand())
                 {
 
                     pComando.CommandText = "SELECT Id as 'Codigo Hom.',Razao_Social as 'Razao Social',Cnpj as 'CNPJ',Endereco as 'Endereço',CEP as 'CEP',CodBanco as 'Cod.Banco',CodAgencia as 'Cod. Agencia',DigitoAgencia as 'Dig. Agencia',Conta as 'Conta',DigitoConta as 'Dig. Conta',Unidade as 'Unidade',Pessoa as 'Pessoa',DataAberturaConta as 'Data Abertura Conta',Cedente as 'Cedente',SiglaCedente as 'Sigla Cedente',Carteira as 'Carteira',CodConvenio as 'Cod. Convenio',VariacaoCarteira as 'Variação Carteira',Layout as 'Layout',Protesto as 'Protesto',PercMulta as 'Perc. Multa',PercJurosDiarios as 'Prec. Juros Diários',ValorCobrado as 'Valor Implantação',case when Status = 'O' THEN 'Concluido'when Status = 'E' THEN 'Em Processo'when Status = 'C' THEN 'Cancelada'ELSE 'Não verificado'END as 'Status', CodCliente as 'Cod.Cliente',NomeCliente as 'Nome Cliente',CodResponsavel as 'Cod.Responsável',NomeResponsavel as 'Nome Responsável',Data_Insert as 'Data Inicio Homologação',NomeBanco as 'Nome Banco', format (DataAlteraStatus, 'dd/MM/yyyy | HH:mm:ss') as 'Data Alteração Status', NomeArquivoConclusao as 'Nome Arquivo Ini Conclusão' FROM Homologacao_Boleto";
 
-                    SqlDataAdapter pAdaptador = new SqlDataAdapter(pComando.CommandText, AcessoSQLServer());
+                    SqlDataAdapter pAdaptador = new SqlDataAdapter(pComando.CommandText, sConexao);
                     pAdaptador.Fill(pTabela);
 
                     return pTabela;
@@ -1443,19 +1519,21 @@ namespace Programa
                 " from Cad_Sistemas order by Id";
             try
             {
-                if (AcessoSQLServer().State == ConnectionState.Closed)
+                SqlConnection sConexao = AcessoSQLServer();
+                if (sConexao.State == ConnectionState.Closed)
                 {
-                    AcessoSQLServer().Open();
+                    sConexao.Open();
                 }
 
-                using (SqlCommand pComando = AcessoSQLServer().CreateCommand())
+                using (sConexao)
+                using (SqlCommand pComando = sConexao.CreateCommand())
                 {
 
                     pComando.CommandText = pSql;
 
 
 
-                    SqlDataAdapter pAdaptador = new SqlDataAdapter(pComando.CommandText, AcessoSQLServer());
+                    SqlDataAdapter pAdaptador = new SqlDataAdapter(pComando.CommandText, sConexao);
                     pAdaptador.Fill(pTabela);
 
                     return pTabela;
@@ -1482,19 +1560,21 @@ namespace Programa
                 " from Cad_Sistemas where Id= " + pId + " order by Id";
             try
             {
-                if (AcessoSQLServer().State == ConnectionState.Closed)
+                SqlConnection sConexao = AcessoSQLServer();
+                if (sConexao.State == ConnectionState.Closed)
                 {
-                    AcessoSQLServer().Open();
+                    sConexao.Open();
                 }
 
-                using (SqlCommand pComando = AcessoSQLServer().CreateCommand())
+                using (sConexao)
+                using (SqlCommand pComando = sConexao.CreateCommand())
                 {
 
                     pComando.CommandText = pSql;
 
 
 
-                    SqlDataAdapter pAdaptador = new SqlDataAdapter(pComando.CommandText, AcessoSQLServer());
+                    SqlDataAdapter pAdaptador = new SqlDataAdapter(pComando.CommandText, sConexao);
                     pAdaptador.Fill(pTabela);
 
                     return pTabela;
@@ -1526,22 +1606,24 @@ namespace Programa
                 "END as 'Status' " +
                 " FROM Atendimentos "+
                 "where fCodSuporte = "+pCodSuporte+" "+
-                "and fDataAtendimento >='" + pDataInicio.ToString("dd/MM/yyyy") + "' "+
-                "and fDataAtendimento <='"+ pDataFim.ToString("dd/MM/yyyy") +"' "+ 
+                "and fDataAtendimento >='" + pDataInicio.ToString("yyyyMMdd") + "' "+
+                "and fDataAtendimento <='"+ pDataFim.ToString("yyyyMMdd") +"' "+ 
                 "and (fStatusAtendimento = 'C' or fStatusAtendimento = 'X') order by Id Desc;";
 
             try
             {
-                if (AcessoSQLServer().State == ConnectionState.Closed)
+                SqlConnection sConexao = AcessoSQLServer();
+                if (sConexao.State == ConnectionState.Closed)
                 {
-                    AcessoSQLServer().Open();
+                    sConexao.Open();
                 }
 
-                using (SqlCommand pComando = AcessoSQLServer().CreateCommand())
+                using (sConexao)
+                using (SqlCommand pComando = sConexao.CreateCommand())
                 {
                     pComando.CommandText = pSSQL;
 
-                    SqlDataAdapter pAdaptador = new SqlDataAdapter(pComando.CommandText, AcessoSQLServer());
+                    SqlDataAdapter pAdaptador = new SqlDataAdapter(pComando.CommandText, sConexao);
                     pAdaptador.Fill(pTabela);
 
                     return pTabela;
