@@ -105,10 +105,8 @@ namespace FenraTor
                 dataTableAgendamentos.Clear();
                 DgvDados.Refresh();
 
-                // This always reloads the logged-in technician's visits, whatever the filter combo
-                // shows.
-                dataTableAgendamentos = sQL_Server.SelectAgendamentos(iCodSuporte, 1);
-                DgvDados.DataSource = dataTableAgendamentos;
+                // Reloads the visits that the filter combo shows.
+                AtualizaGrid();
             }
             else
             {
@@ -189,8 +187,7 @@ namespace FenraTor
                     dataTableAgendamentos.Clear();
                     DgvDados.Refresh();
 
-                    dataTableAgendamentos = sQL_Server.SelectAgendamentos(iCodSuporte, 1);
-                    DgvDados.DataSource = dataTableAgendamentos;
+                    AtualizaGrid();
                 }               
             }
             else

@@ -176,6 +176,7 @@ namespace FenraTor
 
             fPendencia = string.Empty;
             ObsPend = string.Empty;
+            fObsG = string.Empty;
             fStatus = string.Empty;
             sNomeRespSolu = string.Empty;
             CodRespSolu = 0;
@@ -500,7 +501,7 @@ namespace FenraTor
             if (fDataAtendimento.Date > DateTime.Today ||
                             (fHoraInicio.Ticks > DateTime.Now.Ticks && fDataAtendimento.Date == DateTime.Today))
             {
-                if (string.IsNullOrEmpty(fValorAtendimento))
+                if (string.IsNullOrEmpty(TextValorAtendimento.Text))
                 {
                     DialogResult QuestaoValorZero = MessageBox.Show("Atendimento futuro\nDeseja salvar agendamento com valor zero (0) ?", "Aviso !", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
@@ -598,8 +599,7 @@ namespace FenraTor
             }
 
             // The shared static fields are cleared after a save so that the next form does not
-            // inherit them. fObsG is cleared here but not in Load, so a new form starts with
-            // whatever value fObsG holds at that moment.
+            // inherit them. Load clears them too.
             Close();
             fPendencia = string.Empty;
             fObsG = string.Empty;

@@ -80,7 +80,7 @@ namespace FenraTor
             string tipo =  CmbTipo.SelectedIndex == 0 ? "S" : "P";
             bool mudarSenha = chkMudarSenha.Checked;
 
-            if (mudarSenha && string.IsNullOrEmpty(TextSenha.Text))
+            if ((mudarSenha || sModo != "A") && string.IsNullOrEmpty(TextSenha.Text))
             {
                 MessageBox.Show("Senha Inválida !", "Aviso !", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 

@@ -67,6 +67,7 @@ namespace FenraTor
                 // only after it closes.
                 FrmPendenciasAtend frmpend = new FrmPendenciasAtend(x, "A");
                 frmpend.ShowDialog();
+                frmpend.Dispose();
                 // Clearing the source first makes the grid rebuild its columns from the new table.
                 DgvDados.DataSource = null;
                 DgvDados.DataSource = sQL_Server.SelectPendenciaAtendimentos();
@@ -106,6 +107,7 @@ namespace FenraTor
                     sQL_Server.ExcluiPendenciaAtendimento(cCOD);
                     DgvDados.DataSource = null;
                     DgvDados.DataSource = sQL_Server.SelectPendenciaAtendimentos();
+                    ConfiguraDgvDados();
                 }
             }
             else
@@ -123,6 +125,9 @@ namespace FenraTor
                 {
                     // Concluding sends the status "O" for the current row's code.
                     int cCOD = Convert.ToInt32(DgvDados.CurrentRow.Cells[0].Value); sQL_Server.MudaStatusPendenciaAtendimento(cCOD, "O");
+                    DgvDados.DataSource = null;
+                    DgvDados.DataSource = sQL_Server.SelectPendenciaAtendimentos();
+                    ConfiguraDgvDados();
                 }
             }
             else

@@ -52,7 +52,7 @@ namespace FenraTor
                 {
                     if (!string.IsNullOrEmpty(sNomeSuporte))
                     {
-                        int iExisteLogin = sql_server.ExisteLogin(Convert.ToInt32(sCodSuporte), sNomeSuporte, sSenhaMD5);
+                        int iExisteLogin = int.TryParse(sCodSuporte, out int iCodSuporte) ? sql_server.ExisteLogin(iCodSuporte, sNomeSuporte, sSenhaMD5) : 0;
 
                         if (iExisteLogin >= 1)
                         {

@@ -178,6 +178,10 @@ namespace FenraTor
 
                                 this.Close();
                             }
+                            else
+                            {
+                                return;
+                            }
                         }
                         else
                         {
@@ -220,7 +224,8 @@ namespace FenraTor
                 return;
             }
 
-            // Reached only when all checks passed, since every failure branch returns first.
+            // Reached only when the values were saved or handed back, since every other branch
+            // returns first.
             sID = string.Empty;
             sObs = string.Empty;
             sIdAtendimento = string.Empty;

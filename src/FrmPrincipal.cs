@@ -303,10 +303,13 @@ namespace FenraTor
 
                 ConfiguraDgvDados();
 
-                // Selection is restored by position, not by Id. This relies on the reloaded and
-                // refiltered view still having a row at that index.
-                DgvDados.CurrentCell = DgvDados.Rows[itempGrid].Cells[0];
-                DgvDados.Rows[itempGrid].Selected = true;
+                // Selection is restored by position, not by Id, when the reloaded and refiltered
+                // view still has a row at that index.
+                if (itempGrid < DgvDados.RowCount)
+                {
+                    DgvDados.CurrentCell = DgvDados.Rows[itempGrid].Cells[0];
+                    DgvDados.Rows[itempGrid].Selected = true;
+                }
             }
         }
 
@@ -428,7 +431,7 @@ namespace FenraTor
 
             else if (iTipoFiltro == 3) // ID ATENDIMENTO
             {
-                if (!string.IsNullOrEmpty(sFiltroPesquisa))
+                if (int.TryParse(sFiltroPesquisa, out _))
                 {
                     // The text goes in unquoted, so it has to be a number to compare with Id.
                     dv.RowFilter = "Id = " + sFiltroPesquisa;
@@ -446,7 +449,7 @@ namespace FenraTor
             {
                 if (!string.IsNullOrEmpty(sFiltroPesquisa))
                 {
-                    dv.RowFilter = "Nome.Cliente LIKE '%" + sFiltroPesquisa.Replace("'", "''") + "%'";
+                    dv.RowFilter = "[Nome.Cliente] LIKE '%" + sFiltroPesquisa.Replace("'", "''") + "%'";
                     sFiltroAplicado = dv.RowFilter;
                 }
                 else
@@ -459,9 +462,9 @@ namespace FenraTor
 
             else if (iTipoFiltro == 5) //COD CLIENTE
             {
-                if (!string.IsNullOrEmpty(sFiltroPesquisa))
+                if (int.TryParse(sFiltroPesquisa, out _))
                 {
-                    dv.RowFilter = "Cod.Cliente= " + sFiltroPesquisa;
+                    dv.RowFilter = "[Cod.Cliente]= " + sFiltroPesquisa;
                     sFiltroAplicado = dv.RowFilter;
                 }
                 else

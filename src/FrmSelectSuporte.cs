@@ -103,6 +103,11 @@ namespace FenraTor
         /// </summary>
         private void SelecionaSuporte()
         {
+            if (DgvDadosSuporte.CurrentRow == null)
+            {
+                return;
+            }
+
             sNomeSuporteTelaSelect  = DgvDadosSuporte.CurrentRow.Cells[1].Value.ToString();
             sCodigoSuporte = DgvDadosSuporte.CurrentRow.Cells[0].Value.ToString();
             this.Close();

@@ -19,9 +19,8 @@ namespace FenraTor.Relatorios.Atendimentos_Por_Atendente
 
         private void BtnGerar_Click(object sender, EventArgs e)
         {
-            // The code must also parse as an integer, because Convert.ToInt32 below throws on
-            // other text.
-            if (string.IsNullOrEmpty(TextCodSuporte.Text))
+            // The code is required and must parse as an integer.
+            if (!int.TryParse(TextCodSuporte.Text, out int iCodSuporte))
             {
                 MessageBox.Show("Campo obrigatório para relatório", "Aviso !", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 TextCodSuporte.Focus();
@@ -33,7 +32,7 @@ namespace FenraTor.Relatorios.Atendimentos_Por_Atendente
             }
             else
             {
-                DataTable DadosRel = sQL_Server.RelAtendimentosAtendente(Convert.ToInt32(TextCodSuporte.Text),dtInicio.Value,dtFim.Value);
+                DataTable DadosRel = sQL_Server.RelAtendimentosAtendente(iCodSuporte,dtInicio.Value,dtFim.Value);
                 if (DadosRel.Rows.Count > 0)
                 {
                     ExportaExcel(DadosRel);
