@@ -107,7 +107,7 @@ namespace FenraTor
                 if (op == 1)
                 {
                     // Codes are zero-padded to five digits, so "42" becomes "00042".
-                    dv.RowFilter = "Cod.Cliente = " + valorfiltro.PadLeft(5, '0');
+                    dv.RowFilter = "[Cod.Cliente] = '" + valorfiltro.PadLeft(5, '0').Replace("'", "''") + "'";
                 }
                 else if (op == 2)
                 {
@@ -128,7 +128,7 @@ namespace FenraTor
                 {
                     if (!string.IsNullOrEmpty(valorfiltro))
                     {
-                        dv.RowFilter = "Nome.Fantasia LIKE '%" + valorfiltro.Replace("'", "''") + "%'";
+                        dv.RowFilter = "[Nome.Fantasia] LIKE '%" + valorfiltro.Replace("'", "''") + "%'";
                     }
                     else
                     {
@@ -144,11 +144,12 @@ namespace FenraTor
                         // Other lengths leave this empty, so the filter then looks for an empty
                         // CNPJ.CPF.
                         string cCNPJCPF = "";
-                        if (valorfiltro.Length == 11)
+                        if (valorfiltro.Replace(".", "").Replace("-", "").Length == 11)
                         {
-                            // Eleven digits are taken as a CPF. The 0 placeholders keep leading
-                            // zeros, so "01234567890" becomes "012.345.678-90".
-                            cCNPJCPF = Convert.ToUInt64(valorfiltro).ToString(@"000\.000\.000\-00");
+                            // Eleven digits, bare or with the CPF's dots and dash, are taken as a
+                            // CPF. The 0 placeholders keep leading zeros, so "01234567890" becomes
+                            // "012.345.678-90".
+                            cCNPJCPF = Convert.ToUInt64(valorfiltro.Replace(".", "").Replace("-", "")).ToString(@"000\.000\.000\-00");
                         }
                         else if (valorfiltro.Length == 14 || valorfiltro.Length == 18)
                         {
@@ -166,7 +167,7 @@ namespace FenraTor
                                 cCNPJCPF = Convert.ToUInt64(valorfiltro).ToString(@"00\.000\.000\/0000\-00");
                             }
                         }
-                        dv.RowFilter = "CNPJ.CPF = '" + cCNPJCPF + "'";
+                        dv.RowFilter = "[CNPJ.CPF] = '" + cCNPJCPF + "'";
                     }
                     else
                     {
@@ -236,11 +237,16 @@ namespace FenraTor
         }
 
         /// <summary>
-        /// Requires a current row. The indexes follow the query's column order: 0 code, 1 person
+        /// Does nothing without a current row. The indexes follow the query's column order: 0 code, 1 person
         /// type, 2 company name, 3 trade name, 4 tax number, 11 postcode, 16 municipality code.
         /// </summary>
         private void SelecionaCliente()
         {
+            if (DgvDados.CurrentRow == null)
+            {
+                return;
+            }
+
             // A NULL trade name comes back as DBNull, whose ToString is empty, so it also falls
             // back to the company name.
             if (string.IsNullOrEmpty(DgvDados.CurrentRow.Cells[3].Value.ToString()))
@@ -251,8 +257,8 @@ namespace FenraTor
                 sCNPJ = DgvDados.CurrentRow.Cells[4].Value.ToString();
                 sCep = DgvDados.CurrentRow.Cells[11].Value.ToString();
                 sPessoa = DgvDados.CurrentRow.Cells[1].Value.ToString();
-                // iCodMun keeps its previous value when this cell is null.
-                if (DgvDados.CurrentRow.Cells[16].Value != null)
+                // iCodMun keeps its previous value when this cell is null or DBNull.
+                if (DgvDados.CurrentRow.Cells[16].Value != null && DgvDados.CurrentRow.Cells[16].Value != DBNull.Value)
                 {
                     iCodMun = Convert.ToInt32(DgvDados.CurrentRow.Cells[16].Value);
                 }
@@ -265,7 +271,7 @@ namespace FenraTor
                 sCNPJ = DgvDados.CurrentRow.Cells[4].Value.ToString();
                 sCep = DgvDados.CurrentRow.Cells[11].Value.ToString();
                 sPessoa = DgvDados.CurrentRow.Cells[1].Value.ToString();
-                if (DgvDados.CurrentRow.Cells[16].Value != null)
+                if (DgvDados.CurrentRow.Cells[16].Value != null && DgvDados.CurrentRow.Cells[16].Value != DBNull.Value)
                 {
                     iCodMun = Convert.ToInt32(DgvDados.CurrentRow.Cells[16].Value);
                 }

@@ -45,7 +45,7 @@ namespace FenraTor.FrmConsultas
                 {
                     // The release range needs both bounds exactly 5 characters, e.g. "01200", so
                     // that the string comparison in the filter below holds.
-                    if (valorIniVersao.Length != 5 || valorFimVersao.Length != 5)
+                    if (valorIniVersao.Length != 5 || valorFimVersao.Length != 5 || !int.TryParse(valorIniVersao, out int iIniVersao) || !int.TryParse(valorFimVersao, out int iFimVersao))
                     {
                         MessageBox.Show("Intervalo de versões inválida !", "Aviso !", MessageBoxButtons.OK,
                             MessageBoxIcon.Warning);
@@ -54,7 +54,7 @@ namespace FenraTor.FrmConsultas
                         return;
                     }
 
-                    if (Convert.ToInt32(valorFimVersao) < Convert.ToInt32(valorIniVersao))
+                    if (iFimVersao < iIniVersao)
                     {
                         MessageBox.Show("Versão final deve ser maior que versai inicial !", "Aviso !",
                             MessageBoxButtons.OK,
@@ -66,8 +66,8 @@ namespace FenraTor.FrmConsultas
                 }
 
                 // Option 2 gets past this check with an empty search text because its range fields
-                // are filled.
-                if (string.IsNullOrEmpty(campoFiltro) && string.IsNullOrEmpty(valorIniVersao) && string.IsNullOrEmpty(valorFimVersao))
+                // are filled; the range boxes of the other options do not count.
+                if (string.IsNullOrEmpty(campoFiltro) && opcaoFiltro != 2)
                 {
                     MessageBox.Show("Digite alguma informação para pesquisa.", "Aviso !", MessageBoxButtons.OK,
                         MessageBoxIcon.Warning);
@@ -108,7 +108,7 @@ namespace FenraTor.FrmConsultas
             {
                 if (opcaoFiltro == 1)
                 {
-                    dv.RowFilter = "cnpj=" + campoFiltro;
+                    dv.RowFilter = "cnpj='" + campoFiltro.Replace("'", "''") + "'";
                 }
                 else if (opcaoFiltro == 2)
                 {
@@ -131,25 +131,25 @@ namespace FenraTor.FrmConsultas
                 else if (opcaoFiltro == 3)
                 {
                     // Client codes are compared as 5 digits, so "42" becomes "00042".
-                    dv.RowFilter = "Cod.Cliente= " + campoFiltro.PadLeft(5, '0');
+                    dv.RowFilter = "[Cod.Cliente]= '" + campoFiltro.PadLeft(5, '0').Replace("'", "''") + "'";
                 }
                 else if (opcaoFiltro == 4)
                 {
                     // Doubling single quotes keeps a name with an apostrophe inside the LIKE
                     // literal.
-                    dv.RowFilter = "Nome.Razao LIKE '%" + campoFiltro.Replace("'", "''") + "%'";
+                    dv.RowFilter = "[Nome.Razao] LIKE '%" + campoFiltro.Replace("'", "''") + "%'";
                 }
                 else if (opcaoFiltro == 5)
                 {
-                    dv.RowFilter = "Nome.Fantasia LIKE '%" + campoFiltro.Replace("'", "''") + "%'";
+                    dv.RowFilter = "[Nome.Fantasia] LIKE '%" + campoFiltro.Replace("'", "''") + "%'";
                 }
                 else if (opcaoFiltro == 6)
                 {
                     // With both release boxes empty, only the representative is filtered.
-                    // Otherwise the trimmed bounds are added to the filter.
+                    // Otherwise the trimmed bounds are added to the filter, quoted as in option 2.
                     dv.RowFilter = string.IsNullOrEmpty(textIniRelease.Text) && string.IsNullOrEmpty(textFimRelease.Text) ? 
-                        "Cod.Rep =" + campoFiltro.PadLeft(5, '0') :
-                        "Cod.Rep =" + campoFiltro.PadLeft(5, '0') + " and Release >= " + valorIniVersao + " and Release <= " + valorFimVersao + "";
+                        "[Cod.Rep] ='" + campoFiltro.PadLeft(5, '0').Replace("'", "''") + "'" :
+                        "[Cod.Rep] ='" + campoFiltro.PadLeft(5, '0').Replace("'", "''") + "' and Release >= '" + valorIniVersao.Replace("'", "''") + "' and Release <= '" + valorFimVersao.Replace("'", "''") + "'";
                 }
             }
 
@@ -279,10 +279,9 @@ namespace FenraTor.FrmConsultas
                             {
                                 string codRep = dtVend.Rows[0]["Cod.Representante"].ToString();
 
-                                // Only the first row is checked, since the representative filter
-                                // gives every row the same code. This catches a code that was
-                                // typed but not searched.
-                                if (DgvDados.Rows[0].Cells["Cod.Rep"].Value.ToString() != codRep)
+                                // The rows must all hold this one representative's code. This
+                                // catches a code that was typed but not searched.
+                                if (dv.ToTable(true, "Cod.Rep").Rows.Count > 1 || DgvDados.Rows[0].Cells["Cod.Rep"].Value.ToString() != codRep)
                                 {
                                     MessageBox.Show("Necessário confirmar filtro apenas para um representante !",
                                         "Aviso !", MessageBoxButtons.OK, MessageBoxIcon.Warning);

@@ -44,7 +44,19 @@ namespace FenraTor.FrmErrorLogs
             LbGeral.Text = "* Download Log : ";
             pBarArq.Maximum = 100;
             pBarArq.Minimum = 0;
-            await DownloadErroLog();
+            try
+            {
+                await DownloadErroLog();
+            }
+            catch (WebException ex)
+            {
+                MessageBox.Show("Não foi possível baixar o erro log !\n" + ex.Message, "Aviso !", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+            finally
+            {
+                pBarArq.Visible = false;
+                lbPerc.Visible = false;
+            }
         }
 
         private async Task DownloadErroLog()
@@ -80,7 +92,7 @@ namespace FenraTor.FrmErrorLogs
                     }
 
                     File.WriteAllText(sCaminhoTemporario, sConteudoErrorLog);
-                    System.Diagnostics.Process.Start(sCaminhoTemporario);
+                    System.Diagnostics.Process.Start("notepad.exe", "\"" + sCaminhoTemporario + "\"");
 
                 }
             }
@@ -136,8 +148,8 @@ namespace FenraTor.FrmErrorLogs
                     dtimeInicial.Visible = true;
                     dtimeFinal.Visible = true;
                     TextValorFiltro.Visible = false;
-                    textIniRelease.Visible = true;
-                    textFimRelease.Visible = true;
+                    textIniRelease.Visible = false;
+                    textFimRelease.Visible = false;
                     lbAte.Visible = false;
                     lbInicial.Visible = false;
                     lbFinal.Visible = false;
@@ -203,14 +215,14 @@ namespace FenraTor.FrmErrorLogs
                 //Relese//
                 if (iOpcao == 2)
                 {
-                    if (sInicial.Length != 5 || sFinal.Length != 5)
+                    if (sInicial.Length != 5 || sFinal.Length != 5 || !int.TryParse(sInicial, out int iInicial) || !int.TryParse(sFinal, out int iFinal))
                     {
                         MessageBox.Show("Intervalo de versões inválida !", "Aviso !", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         textIniRelease.Focus();
                         textIniRelease.Select();
                         return;
                     }
-                    if (Convert.ToInt32(sFinal) < Convert.ToInt32(sInicial))
+                    if (iFinal < iInicial)
                     {
                         MessageBox.Show("Versão final deve ser maior que versai inicial !", "Aviso !", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         textIniRelease.Focus();
@@ -218,7 +230,7 @@ namespace FenraTor.FrmErrorLogs
                         return;
                     }
                 }
-                if (string.IsNullOrEmpty(sValorFiltro) && string.IsNullOrEmpty(sInicial) && string.IsNullOrEmpty(sFinal) && (string.IsNullOrEmpty(sDataInicial) && string.IsNullOrEmpty(sDataFinal)))
+                if (string.IsNullOrEmpty(sValorFiltro) && string.IsNullOrEmpty(sInicial) && string.IsNullOrEmpty(sFinal) && iOpcao != 6)
                 {
                     MessageBox.Show("Digite alguma informação para pesquisa.", "Aviso !", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
@@ -281,8 +293,8 @@ namespace FenraTor.FrmErrorLogs
                 // As FrmConsultaVersao: all error logs, filtered here. Codes are 5 digits; quotes
                 // are doubled inside the LIKE literal.
                 DataView dv = new DataView(mySql.SelectErrosMySQL(0, "", ""));
-                dv.RowFilter = iOpcao == 3 ? "Cod.Cliente= " + sValorFiltro.PadLeft(5, '0') :
-                    (iOpcao == 4 ? "Razao.Social" : "Nome.Fantasia") + " LIKE '%" + sValorFiltro.Replace("'", "''") + "%'";
+                dv.RowFilter = iOpcao == 3 ? "[Cod.Cliente]= '" + sValorFiltro.PadLeft(5, '0').Replace("'", "''") + "'" :
+                    (iOpcao == 4 ? "[Razao.Social]" : "[Nome.Fantasia]") + " LIKE '%" + sValorFiltro.Replace("'", "''") + "%'";
                 dt = dv.ToTable();
             }
 

@@ -454,23 +454,23 @@ namespace FenraTor.FrmHomologacao_Boletos
 
         private void TextCodBanco_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Lets through digits, ',', '.', Enter (13) and Backspace (8). Setting KeyChar to '\0'
-            // swallows any other key.
-            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != ',' && e.KeyChar != '.' && e.KeyChar != (char)13 && e.KeyChar != 8)//Numeros, virgula, delete e BackSpac
+            // Lets through digits, Enter (13) and Backspace (8). Setting KeyChar to '\0' swallows
+            // any other key, so the integer fields never hold ',' or '.'.
+            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != (char)13 && e.KeyChar != 8)//Numeros, delete e BackSpac
             {
                 e.KeyChar = '\0';
             }
         }
         private void TextCodCliente_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != ',' && e.KeyChar != '.' && e.KeyChar != (char)13 && e.KeyChar != 8)//Numeros, virgula, delete e BackSpac
+            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != (char)13 && e.KeyChar != 8)//Numeros, delete e BackSpac
             {
                 e.KeyChar = '\0';
             }
         }
         private void TextAgencia_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != ',' && e.KeyChar != '.' && e.KeyChar != (char)13 && e.KeyChar != 8)//Numeros, virgula, delete e BackSpac
+            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != (char)13 && e.KeyChar != 8)//Numeros, delete e BackSpac
             {
                 e.KeyChar = '\0';
             }
@@ -478,21 +478,21 @@ namespace FenraTor.FrmHomologacao_Boletos
 
         private void TextCedente_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != ',' && e.KeyChar != '.' && e.KeyChar != (char)13 && e.KeyChar != 8)//Numeros, virgula, delete e BackSpac
+            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != (char)13 && e.KeyChar != 8)//Numeros, delete e BackSpac
             {
                 e.KeyChar = '\0';
             }
         }
         private void TextConvenio_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != ',' && e.KeyChar != '.' && e.KeyChar != (char)13 && e.KeyChar != 8)//Numeros, virgula, delete e BackSpac
+            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != (char)13 && e.KeyChar != 8)//Numeros, delete e BackSpac
             {
                 e.KeyChar = '\0';
             }
         }
         private void TextConta_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != ',' && e.KeyChar != '.' && e.KeyChar != (char)13 && e.KeyChar != 8)//Numeros, virgula, delete e BackSpac
+            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != (char)13 && e.KeyChar != 8)//Numeros, delete e BackSpac
             {
                 e.KeyChar = '\0';
             }

@@ -169,6 +169,7 @@ namespace FenraTor.FrmHomologacao_Boletos
 
                     TextValorFiltro.Visible = false;
 
+                    lbPesquisa.Visible = true;
                     lbPesquisa.Text = "Status :";
 
                     TextValorFiltro.Clear();
@@ -212,11 +213,10 @@ namespace FenraTor.FrmHomologacao_Boletos
 
                 case 1:
 
-                    if (!string.IsNullOrEmpty(iConteudo))
+                    if (int.TryParse(iConteudo, out int iCodCliente))
                     {
-                        // The typed text goes into the expression without quotes, so it is
-                        // compared as a number.
-                        dataView.RowFilter = "Cod.Cliente = " + iConteudo;
+                        // The typed text must be a number; it is compared as one.
+                        dataView.RowFilter = "[Cod.Cliente] = " + iCodCliente;
                     }
                     else
                     {
@@ -228,9 +228,9 @@ namespace FenraTor.FrmHomologacao_Boletos
                     break;
 
                 case 2:
-                    if (!string.IsNullOrEmpty(iConteudo))
+                    if (int.TryParse(iConteudo, out int iCodBanco))
                     {
-                        dataView.RowFilter = "Cod.Banco = " + iConteudo;
+                        dataView.RowFilter = "[Cod.Banco] = " + iCodBanco;
                     }
                     else
                     {
@@ -335,6 +335,7 @@ namespace FenraTor.FrmHomologacao_Boletos
                 // and reselects by position.
                 FrmHomologacaoBoletos frmHomologacaoBoletos = new FrmHomologacaoBoletos(DtAux, "A");
                 frmHomologacaoBoletos.ShowDialog();
+                frmHomologacaoBoletos.Dispose();
 
                 AtualizadaDados();
 

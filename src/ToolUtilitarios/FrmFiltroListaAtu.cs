@@ -41,8 +41,9 @@ namespace FenraTor.ToolUtilitarios
 
         private void BtnGerar_Click(object sender, EventArgs e)
         {
-            // Both release limits are required only when "Todas Releases" is unchecked.
-            if (!ChkTodosRelease.Checked && (String.IsNullOrEmpty(TextDaRelease.Text) || String.IsNullOrEmpty(TextAteRelease.Text)))
+            // Both release limits are required only when "Todas Releases" is unchecked, each a
+            // number once stripped by SomenteNumero, as the query compares them unquoted.
+            if (!ChkTodosRelease.Checked && (!decimal.TryParse(SomenteNumero(TextDaRelease.Text), System.Globalization.NumberStyles.AllowDecimalPoint, System.Globalization.CultureInfo.InvariantCulture, out _) || !decimal.TryParse(SomenteNumero(TextAteRelease.Text), System.Globalization.NumberStyles.AllowDecimalPoint, System.Globalization.CultureInfo.InvariantCulture, out _)))
             {
                 MessageBox.Show("Falta informar alguns parâmetros.", "Aviso !",
                                                  MessageBoxButtons.OK, MessageBoxIcon.Warning);
