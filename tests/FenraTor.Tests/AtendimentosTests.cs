@@ -17,16 +17,6 @@ namespace FenraTor.Tests
         readonly SQL_Server sql = new SQL_Server();
         readonly Atendimentos.Funcoes funcoes = new Atendimentos.Funcoes();
 
-        /// <summary>
-        /// SQL_Server leaves its connections open; SqlClient's pool (100) frees them only once the
-        /// garbage collector has collected them, so each test starts after a collection.
-        /// </summary>
-        public AtendimentosTests()
-        {
-            GC.Collect();
-            GC.WaitForPendingFinalizers();
-        }
-
         int NovoSuporte(string sNome, string sSenha = "segredo")
         {
             sql.IncluirSuporte(sNome, "a@b.c", 1, "S", funcoes.CreateMD5(sSenha));
@@ -53,8 +43,19 @@ namespace FenraTor.Tests
                 Apoio.Controle<TextBox>(frm, "TextSenha").Text = "errada";
                 Assert.Equal(new[] { "Informações de Login inválidas ou senha incorreta !" }, Apoio.Respondendo(DialogResult.OK, () => Apoio.Chama(frm, "BtnLogin_Click")));
                 Assert.Equal("", Apoio.Controle<TextBox>(frm, "TextSenha").Text);
+                Apoio.Controle<TextBox>(frm, "TextCodSuporte").Text = "abc";
+                Apoio.Controle<TextBox>(frm, "TextSenha").Text = "segredo";
+                Assert.Equal(new[] { "Informações de Login inválidas ou senha incorreta !" }, Apoio.Respondendo(DialogResult.OK, () => Apoio.Chama(frm, "BtnLogin_Click")));
                 Apoio.Controle<TextBox>(frm, "TextCodSuporte").Text = "";
                 Assert.Equal(new[] { "#Cod. Usuário / Suporte campo obrigatório !" }, Apoio.Respondendo(DialogResult.OK, () => Apoio.Chama(frm, "BtnLogin_Click")));
+            }
+
+            // A list with no rows: Selecionar picks nothing.
+            using (FrmSelectSuporte frm = new FrmSelectSuporte("X"))
+            {
+                frm.Show();
+                Apoio.Chama(frm, "BtnSelecionar_Click");
+                Assert.Null(frm.sNomeSuporteTelaSelect);
             }
         }
 
@@ -106,6 +107,19 @@ namespace FenraTor.Tests
             DataGridView grade = Apoio.Controle<DataGridView>(principal, "DgvDados");
             Assert.Equal(1, grade.RowCount);
             Assert.Equal(iId, grade.Rows[0].Cells["Id"].Value);
+
+            // Editing the only row of a filtered list so that it leaves the filter.
+            grade.CurrentCell = grade.Rows[0].Cells[0];
+            Apoio.Respondendo(DialogResult.Yes, () => Apoio.Chama(principal, "DgvDados_CellDoubleClick", new DataGridViewCellEventArgs(0, 0)), visita =>
+            {
+                Apoio.Controle<TextBox>(visita, "TextClienteNomeEmpresa").Text = Apoio.Unico("Outro");
+                Apoio.Chama(visita, "BtnSalvar_Click");
+            });
+            Assert.Equal(0, grade.RowCount);
+
+            Apoio.Controle<ComboBox>(principal, "cmbOpcaoFiltro").SelectedIndex = 3;
+            Apoio.Controle<TextBox>(principal, "TextValorFiltro").Text = "abc";
+            Assert.Equal(new[] { "Digite alguma informação para pesquisa." }, Apoio.Respondendo(DialogResult.OK, () => Apoio.Chama(principal, "BtnOkFiltro_Click")));
             principal.Hide();
         }
 
@@ -131,6 +145,19 @@ namespace FenraTor.Tests
             DataRow pendencia = sql.SelectPendenciaAtendimento(iId).Rows[0];
             Assert.Equal("Nota que fica", pendencia["Obs"]);
             Assert.Equal("P", pendencia["Status"]);
+
+            // An edit closed without saving leaves no observation to the next new visit.
+            int iObs = Apoio.NovoAtendimento(("pObsG", "Obs antiga"), ("pHoraInicio", "08:00:00"), ("pHoraTermino", "09:00:00"), ("pStatusAtendimento", "C"), ("pValorAtendimento", "0"), ("pCodSistema", "1"));
+            using (FrmCadAtendimentos frm = new FrmCadAtendimentos(sql.SelectAlteraAtendimento(iObs), null, "A", iObs))
+            {
+                frm.Show();
+                Assert.Equal("Obs antiga", FrmCadAtendimentos.fObsG);
+            }
+            using (FrmCadAtendimentos frm = new FrmCadAtendimentos(sNome, "I", iSuporte, 1))
+            {
+                frm.Show();
+                Assert.Equal("", FrmCadAtendimentos.fObsG);
+            }
         }
 
         [Fact]
@@ -263,6 +290,16 @@ namespace FenraTor.Tests
                 Assert.Equal(ids.OrderBy(i => i), ids);
                 Assert.Equal(iIdPendencia, grade.CurrentRow.Cells[0].Value);
                 Assert.Equal("Primeira revista", grade.CurrentRow.Cells["Obs Pendencia"].Value);
+
+                // Answering No to a save keeps the loaded values for the save that follows.
+                using (FrmPendenciasAtend pendencia = new FrmPendenciasAtend(sql.SelectPendenciaAlterar((int)iIdPendencia), "A"))
+                {
+                    pendencia.Show();
+                    Apoio.Controle<RichTextBox>(pendencia, "RtextObs").Text = "Primeira, de novo";
+                    Apoio.Respondendo(DialogResult.No, () => Apoio.Chama(pendencia, "BtnSalvar_Click"));
+                    Apoio.Respondendo(DialogResult.Yes, () => Apoio.Chama(pendencia, "BtnSalvar_Click"));
+                }
+                Assert.Equal("Primeira, de novo", sql.SelectPendenciaAtendimento(iPrimeira).Rows[0]["Obs"]);
             }
         }
 
@@ -288,6 +325,9 @@ namespace FenraTor.Tests
                 Apoio.Controle<RadioButton>(frm, "rdButtonExcel").Checked = true;
                 Apoio.Controle<DateTimePicker>(frm, "dtInicio").Value = dia;
                 Apoio.Controle<DateTimePicker>(frm, "dtFim").Value = dia.AddDays(1);
+                Apoio.Controle<TextBox>(frm, "TextCodSuporte").Text = "abc";
+                Assert.Equal(new[] { "Campo obrigatório para relatório" }, Apoio.Respondendo(DialogResult.OK, () => Apoio.Chama(frm, "BtnGerar_Click")));
+                Apoio.Controle<TextBox>(frm, "TextCodSuporte").Text = iSuporte.ToString();
                 Apoio.Respondendo(DialogResult.Yes, () => Apoio.Chama(frm, "BtnGerar_Click"));
             }
 

@@ -19,16 +19,6 @@ namespace FenraTor.Tests
         readonly SQL_Server sql = new SQL_Server();
         readonly Atendimentos.Funcoes funcoes = new Atendimentos.Funcoes();
 
-        /// <summary>
-        /// SQL_Server leaves its connections open; SqlClient's pool (100) frees them only once the
-        /// garbage collector has collected them, so each test starts after a collection.
-        /// </summary>
-        public CadastrosTests()
-        {
-            GC.Collect();
-            GC.WaitForPendingFinalizers();
-        }
-
         static DataGridViewRow Linha(DataGridView grade, string sColuna, object valor) =>
             Enumerable.Range(0, grade.RowCount).Select(i => grade.Rows[i]).Single(r => Equals(r.Cells[sColuna].Value, valor));
 
@@ -46,6 +36,8 @@ namespace FenraTor.Tests
         public void SuportesIncluiAlteraComESemSenhaEExcluiSoSemAtendimentos()
         {
             string sNome = Apoio.Unico("Suporte");
+            SalvaSuporte(new FrmCadSuporte(), sNome, "", false);
+            Assert.DoesNotContain(sNome, sql.SelectTodosUsuariosSuporte().AsEnumerable().Select(r => r.Field<string>("Nome")));
             SalvaSuporte(new FrmCadSuporte(), sNome, "primeira", false);
 
             using (FrmSelectUsuarioSuporte lista = new FrmSelectUsuarioSuporte())
@@ -159,6 +151,9 @@ namespace FenraTor.Tests
                 Apoio.Controle<ComboBox>(frm, "cmbStatus").SelectedIndex = 1;
                 Apoio.Controle<ComboBox>(frm, "cmbPessoa").SelectedIndex = 1;
                 Apoio.Controle<DateTimePicker>(frm, "DateAberturaConta").Value = new DateTime(2024, 3, 5);
+                KeyPressEventArgs ponto = new KeyPressEventArgs('.');
+                Apoio.Chama(frm, "TextAgencia_KeyPress", ponto);
+                Assert.Equal('\0', ponto.KeyChar);
                 Apoio.Respondendo(DialogResult.Yes, () => Apoio.Chama(frm, "BtnSalvar_Click"));
             }
 
@@ -190,6 +185,10 @@ namespace FenraTor.Tests
                 Assert.Matches(@"^\d\d/\d\d/\d{4} \| \d\d:\d\d:\d\d$", (string)linha.Cells["Data Alteração Status"].Value);
                 grade.CurrentCell = linha.Cells[0];
                 Apoio.Respondendo(DialogResult.Yes, () => Apoio.Chama(lista, "BtnCancelarHomologacao_Click"));
+
+                Apoio.Controle<ComboBox>(lista, "cmbOpcaoFiltro").SelectedIndex = 1;
+                Apoio.Controle<TextBox>(lista, "TextValorFiltro").Text = "abc";
+                Assert.Equal(new[] { "Digite alguma informação para pesquisa." }, Apoio.Respondendo(DialogResult.OK, () => Apoio.Chama(lista, "BtnOkFiltro_Click")));
             }
             Assert.Equal("C", sql.SelectHomBolUnico(iId).Rows[0]["Status"]);
         }

@@ -60,6 +60,23 @@ namespace FenraTor.Tests
                 Apoio.Chama(frm, "DgvDados_KeyDown", new KeyEventArgs(Keys.Enter));
                 Assert.Equal(("Pão Quente", 12, 3550308), (frm.sNomeCliente, frm.iCodCliente, frm.iCodMun));
             }
+
+            // Enter before any search picks nothing; a punctuated CPF finds its client, whose NULL
+            // city code leaves iCodMun as it was.
+            using (FrmConsultaCliente frm = new FrmConsultaCliente(2))
+            {
+                frm.Show();
+                Apoio.Chama(frm, "DgvDados_KeyDown", new KeyEventArgs(Keys.Enter));
+                Assert.Null(frm.sNomeCliente);
+                Apoio.Controle<ComboBox>(frm, "cmbOpcaoFiltro").SelectedIndex = 4;
+                Apoio.Controle<TextBox>(frm, "TextValorFiltro").Text = "123.456.789-01";
+                Apoio.Chama(frm, "BtnOkFiltro_Click");
+                DataGridView grade = Apoio.Controle<DataGridView>(frm, "DgvDados");
+                ((DataRowView)grade.Rows[0].DataBoundItem).Row["Cod.Cidade"] = DBNull.Value;
+                grade.CurrentCell = grade.Rows[0].Cells[0];
+                Apoio.Chama(frm, "DgvDados_KeyDown", new KeyEventArgs(Keys.Enter));
+                Assert.Equal(("JOSE DA SILVA", 13, 0), (frm.sNomeCliente, frm.iCodCliente, frm.iCodMun));
+            }
         }
 
         [Fact]
@@ -80,6 +97,18 @@ namespace FenraTor.Tests
 
                 File.Delete(Apoio.Arquivo("ExportAttClientes.txt"));
                 Apoio.Respondendo(DialogResult.No, () => Apoio.Chama(frm, "BtnEnviaEmailAtt_Click"));
+
+                // One release bound; a bound with a letter; an empty CNPJ while the hidden range
+                // boxes keep their text; a CNPJ typed with its punctuation.
+                Apoio.Controle<TextBox>(frm, "textIniRelease").Text = "01100";
+                Assert.Equal(new[] { "Nenhum valor encontrado." }, Apoio.Respondendo(DialogResult.OK, () => Apoio.Chama(frm, "BtnOkFiltro_Click")));
+                Apoio.Controle<ComboBox>(frm, "cmbOpcaoFiltro").SelectedIndex = 2;
+                Apoio.Controle<TextBox>(frm, "textFimRelease").Text = "012a0";
+                Assert.Equal(new[] { "Intervalo de versões inválida !" }, Apoio.Respondendo(DialogResult.OK, () => Apoio.Chama(frm, "BtnOkFiltro_Click")));
+                Apoio.Controle<ComboBox>(frm, "cmbOpcaoFiltro").SelectedIndex = 1;
+                Assert.Equal(new[] { "Digite alguma informação para pesquisa." }, Apoio.Respondendo(DialogResult.OK, () => Apoio.Chama(frm, "BtnOkFiltro_Click")));
+                Apoio.Controle<TextBox>(frm, "TextValorFiltro").Text = "12.345.678/0001-95";
+                Assert.Equal(new[] { "Nenhum valor encontrado." }, Apoio.Respondendo(DialogResult.OK, () => Apoio.Chama(frm, "BtnOkFiltro_Click")));
             }
             string sTexto = File.ReadAllText(Apoio.Arquivo("ExportAttClientes.txt"));
             Assert.StartsWith("Email Destino : c1@rep.example", sTexto);
@@ -108,6 +137,21 @@ namespace FenraTor.Tests
                 }
                 Apoio.Controle<TextBox>(frm, "TextValorFiltro").Text = "nenhum";
                 Assert.Equal(new[] { "Nenhum valor encontrado." }, Apoio.Respondendo(DialogResult.OK, () => Apoio.Chama(frm, "BtnOkFiltro_Click")));
+
+                Apoio.Controle<ComboBox>(frm, "cmbOpcaoFiltro").SelectedIndex = 2;
+                Apoio.Controle<TextBox>(frm, "textIniRelease").Text = "01.15";
+                Apoio.Controle<TextBox>(frm, "textFimRelease").Text = "01200";
+                Assert.Equal(new[] { "Intervalo de versões inválida !" }, Apoio.Respondendo(DialogResult.OK, () => Apoio.Chama(frm, "BtnOkFiltro_Click")));
+
+                // The log site is not there: the download says so and hides its progress bar.
+                ProgressBar barra = Apoio.Controle<ProgressBar>(frm, "pBarArq");
+                string[] textos = Apoio.Respondendo(DialogResult.OK, () =>
+                {
+                    Apoio.Chama(frm, "BtnVerErro_Click");
+                    for (int i = 0; i < 200 && barra.Visible; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+                }, _ => { });
+                Assert.StartsWith("Não foi possível baixar o erro log !", textos.Single());
+                Assert.False(barra.Visible);
             }
         }
 
@@ -120,8 +164,10 @@ namespace FenraTor.Tests
             using (FrmFiltroListaAtu frm = new FrmFiltroListaAtu())
             {
                 frm.Show();
-                Apoio.Controle<TextBox>(frm, "TextDaRelease").Text = "01100";
+                Apoio.Controle<TextBox>(frm, "TextDaRelease").Text = "R";
                 Apoio.Controle<TextBox>(frm, "TextAteRelease").Text = "R 01200";
+                Assert.Equal(new[] { "Falta informar alguns parâmetros." }, Apoio.Respondendo(DialogResult.OK, () => Apoio.Chama(frm, "BtnGerar_Click")));
+                Apoio.Controle<TextBox>(frm, "TextDaRelease").Text = "01100";
                 Assert.Empty(Apoio.Respondendo(DialogResult.OK, () => Apoio.Chama(frm, "BtnGerar_Click")));
                 Assert.EndsWith(" where versao >= 01100 and versao <= 01200 order by versao;", Clipboard.GetText());
             }
@@ -137,6 +183,26 @@ namespace FenraTor.Tests
                 Assert.Equal(("01100", "R 01200"), (Apoio.Controle<TextBox>(frm, "TextDaRelease").Text, Apoio.Controle<TextBox>(frm, "TextAteRelease").Text));
             }
         }
+
+        /// <summary>Each query hands its connection back to the pool: repeating it opens no new one.</summary>
+        [Fact]
+        public void ConsultasRepetidasNaoAbremNovasConexoes()
+        {
+            int iPortaSqlServer = Convert.ToInt32(new INIFile(Apoio.Arquivo("Config.ini")).Read("ConfigBD", "Porta"));
+            foreach (var (iPorta, consulta) in new (int, Action)[] { (3306, () => new MySQL().SelectErrosMySQL(0, "", "")),
+                (5432, () => new PostgreSQL().SelectVendRepPostgreSQL("00007")), (iPortaSqlServer, () => new Programa.SQL_Server().SelectTodosUsuariosSuporte()) })
+            {
+                consulta();
+                int iAntes = Conexoes(iPorta);
+                for (int i = 0; i < 5; i++) consulta();
+                Assert.InRange(Conexoes(iPorta), 0, iAntes);
+            }
+        }
+
+        /// <summary>Established TCP connections to a port of this machine.</summary>
+        static int Conexoes(int iPorta) => File.ReadLines("/proc/net/tcp").Concat(File.ReadLines("/proc/net/tcp6"))
+            .Select(l => l.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))
+            .Count(c => c[2].EndsWith(":" + iPorta.ToString("X4")) && c[3] == "01");
 
         [Fact]
         public void ConectadoQuandoHaRedeAlemDaLocal()
