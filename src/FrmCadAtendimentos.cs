@@ -164,7 +164,7 @@ namespace FenraTor
             if (pDt.Rows.Count > 0)
                 dt = pDt;
             // For "A" and "AG" this label is replaced in Load once the support data is read.
-            LbNomeSuporte.Text = "Id atendimento : " + (iIdAlterar).ToString();
+            LbNomeSuporte.Text = "Id atendimento : " + iIdAlterar.ToString();
             sModo = pModo;
         }
 
@@ -232,7 +232,7 @@ namespace FenraTor
                 TextPessoaAtendida.Text = fPessoaAtendida;
                 fNomeSuporte = dt.Rows[0]["fNomeSuporte"].ToString();
                 fCodSuporte = dt.Rows[0]["fCodSuporte"].ToString();
-                LbNomeSuporte.Text = "| Id Atendimento : " + (iIdAlterar).ToString() + " Suporte : " + fCodSuporte + " - " + fNomeSuporte + " |";
+                LbNomeSuporte.Text = "| Id Atendimento : " + iIdAlterar.ToString() + " Suporte : " + fCodSuporte + " - " + fNomeSuporte + " |";
                 // Dates go through ToString and back, so parsing depends on the current culture
                 // matching the stored text.
                 fDataAtendimento = Convert.ToDateTime(dt.Rows[0]["fDataAtendimento"].ToString());
@@ -615,7 +615,7 @@ namespace FenraTor
 
             if (string.IsNullOrEmpty(clientesCons.sNomeCliente) == false)
             {
-                TextClienteNomeEmpresa.Text = clientesCons.sNomeCliente.ToString();
+                TextClienteNomeEmpresa.Text = clientesCons.sNomeCliente;
                 TextClienteNomeEmpresa.Focus();
                 // Moves the caret to the end of the client name.
                 TextClienteNomeEmpresa.Select(TextClienteNomeEmpresa.Text.Length, TextClienteNomeEmpresa.Text.Length);
@@ -762,8 +762,8 @@ namespace FenraTor
             // one written on Save.
             if (string.IsNullOrEmpty(frmSelectSuporteTelaSelect.sNomeSuporteTelaSelect) == false)
             {
-                string fNomeSuporteLabel = "| Suporte : " + frmSelectSuporteTelaSelect.sCodigoSuporte.ToString() + " - " +
-                    frmSelectSuporteTelaSelect.sNomeSuporteTelaSelect.ToString() + " |";
+                string fNomeSuporteLabel = "| Suporte : " + frmSelectSuporteTelaSelect.sCodigoSuporte + " - " +
+                    frmSelectSuporteTelaSelect.sNomeSuporteTelaSelect + " |";
                 LbNomeSuporte.Text = fNomeSuporteLabel;
                 fCodSuporte = frmSelectSuporteTelaSelect.sCodigoSuporte;
                 fNomeSuporte = frmSelectSuporteTelaSelect.sNomeSuporteTelaSelect;

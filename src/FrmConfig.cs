@@ -7,7 +7,7 @@ namespace FenraTor
 {
     public partial class FrmConfig : Form
     {
-        static readonly string sCaminhoConfig = System.Environment.CurrentDirectory.ToString() + "\\Config.ini";
+        static readonly string sCaminhoConfig = System.Environment.CurrentDirectory + "\\Config.ini";
 
         readonly Funcoes funcoes = new Funcoes();
         readonly INIFile ini = new INIFile(sCaminhoConfig);

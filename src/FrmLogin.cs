@@ -12,7 +12,7 @@ namespace FenraTor
     {
         readonly Funcoes funcoes = new Funcoes();
 
-        static readonly string sCaminhoConfig = Environment.CurrentDirectory.ToString() + "\\Config.ini";
+        static readonly string sCaminhoConfig = Environment.CurrentDirectory + "\\Config.ini";
 
         private bool Clicou = false;
         private Point clickedAt;
@@ -109,8 +109,8 @@ namespace FenraTor
 
             if (!string.IsNullOrEmpty(frmSelectSuporte.sNomeSuporteTelaSelect))
             {
-                TextNomeSuporte.Text = frmSelectSuporte.sNomeSuporteTelaSelect.ToString();
-                TextCodSuporte.Text = frmSelectSuporte.sCodigoSuporte.ToString();
+                TextNomeSuporte.Text = frmSelectSuporte.sNomeSuporteTelaSelect;
+                TextCodSuporte.Text = frmSelectSuporte.sCodigoSuporte;
                 TextSenha.Focus();
                 TextSenha.Select(0, 0);
             }

@@ -90,7 +90,7 @@ namespace FenraTor
             if (sModo == "A")
             {
                 sID = dt.Rows[0]["Id_Pendencia"].ToString();
-                lbDados.Text = "Id Pendência : " + sID.ToString();
+                lbDados.Text = "Id Pendência : " + sID;
 
                 sObs = dt.Rows[0]["Obs"].ToString();
                 RtextObs.Text = sObs;
@@ -252,9 +252,9 @@ namespace FenraTor
             // An empty name means no choice was made, so the current code and name stay.
             if (!string.IsNullOrEmpty(ta.sNomeSuporteTelaSelect))
             {
-                TextNomeResponsavel.Text = ta.sNomeSuporteTelaSelect.ToString();
+                TextNomeResponsavel.Text = ta.sNomeSuporteTelaSelect;
                 TextCodResponsavel.Focus();
-                TextCodResponsavel.Text = ta.sCodigoSuporte.ToString();
+                TextCodResponsavel.Text = ta.sCodigoSuporte;
             }
 
         }

@@ -51,7 +51,7 @@ namespace FenraTor
         /// Resolved once from the process working directory at that moment, which need not be the
         /// executable's folder. A later change of directory does not move it.
         /// </summary>
-        private static readonly string sCaminhoConfig = Environment.CurrentDirectory.ToString() + "\\Config.ini";
+        private static readonly string sCaminhoConfig = Environment.CurrentDirectory + "\\Config.ini";
 
         #endregion
 
@@ -728,13 +728,13 @@ namespace FenraTor
 
         private void valorAtendimentosPorCidadeToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            FenraTor.FrmConsultas.FrmConsultaValorAtendimento frm = new FenraTor.FrmConsultas.FrmConsultaValorAtendimento();
+            FrmConsultaValorAtendimento frm = new FrmConsultaValorAtendimento();
             frm.ShowDialog();
         }
 
         private void pBoxBoleto_Click(object sender, EventArgs e)
         {
-            FenraTor.FrmHomologacao_Boletos.FrmListaHomologacaoBoleto frm = new FenraTor.FrmHomologacao_Boletos.FrmListaHomologacaoBoleto();
+            FrmListaHomologacaoBoleto frm = new FrmListaHomologacaoBoleto();
             frm.ShowDialog();
         }
 
@@ -821,7 +821,7 @@ namespace FenraTor
         private void verificarAtualizaçãoToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Looked for in the working directory, like Config.ini.
-            string sCaminhoAtu = Environment.CurrentDirectory.ToString() + "\\Atualizador.exe";
+            string sCaminhoAtu = Environment.CurrentDirectory + "\\Atualizador.exe";
 
             if (File.Exists(sCaminhoAtu))
             {

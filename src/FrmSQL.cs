@@ -13,7 +13,7 @@ namespace FenraTor
         /// Resolved against the current working directory when the form is built, which can differ
         /// from the executable's folder.
         /// </summary>
-        readonly string sLocalBanco = Environment.CurrentDirectory.ToString() + @"\Banco.db3";
+        readonly string sLocalBanco = Environment.CurrentDirectory + @"\Banco.db3";
         public FrmSQL()
         {
             InitializeComponent();

@@ -42,7 +42,7 @@ namespace FenraTor.Classes
                     MySqlConnection conn;
                     string myConnectionString = "Persist Security Info=False;server=db.example;database=site_db;";
                     // Config.ini [ConfigBD] ConexaoMySQL, with the user and password, replaces the written address when present.
-                    string sConexaoConfig = new INIFile(Environment.CurrentDirectory.ToString() + "\\Config.ini").Read("ConfigBD", "ConexaoMySQL");
+                    string sConexaoConfig = new INIFile(Environment.CurrentDirectory + "\\Config.ini").Read("ConfigBD", "ConexaoMySQL");
                     if (!string.IsNullOrEmpty(sConexaoConfig)) myConnectionString = sConexaoConfig;
 
                     conn = new MySqlConnection(myConnectionString);
@@ -52,7 +52,7 @@ namespace FenraTor.Classes
                 catch (MySqlException ex)
                 {
                     // WriteAllText replaces the log file, so only the most recent failure is kept.
-                    File.WriteAllText(Environment.CurrentDirectory.ToString() + @"\Log.txt", ex.ToString());
+                    File.WriteAllText(Environment.CurrentDirectory + @"\Log.txt", ex.ToString());
                     throw ex;
                 }
             }
@@ -60,7 +60,7 @@ namespace FenraTor.Classes
             {
                 // The offline case is logged but not thrown; the null return is the only signal to
                 // the caller.
-                File.WriteAllText(Environment.CurrentDirectory.ToString() + @"\Log.txt", DateTime.Now.ToString("dd/MM/yyyy - HH:mm:ss") + " : Não conectado na internet.");
+                File.WriteAllText(Environment.CurrentDirectory + @"\Log.txt", DateTime.Now.ToString("dd/MM/yyyy - HH:mm:ss") + " : Não conectado na internet.");
                 return null;
             }
         }
@@ -97,7 +97,7 @@ namespace FenraTor.Classes
             }
             catch (MySqlException ex)
             {
-                File.WriteAllText(Environment.CurrentDirectory.ToString() + @"\Log.txt", ex.ToString());
+                File.WriteAllText(Environment.CurrentDirectory + @"\Log.txt", ex.ToString());
                 throw ex;
             }
         }
@@ -129,7 +129,7 @@ namespace FenraTor.Classes
             }
             catch (MySqlException ex)
             {
-                File.WriteAllText(Environment.CurrentDirectory.ToString() + @"\Log.txt", ex.ToString());
+                File.WriteAllText(Environment.CurrentDirectory + @"\Log.txt", ex.ToString());
                 throw ex;
             }
         }
@@ -191,7 +191,7 @@ namespace FenraTor.Classes
             }
             catch (MySqlException ex)
             {
-                File.WriteAllText(Environment.CurrentDirectory.ToString() + @"\Log.txt", ex.ToString());
+                File.WriteAllText(Environment.CurrentDirectory + @"\Log.txt", ex.ToString());
                 throw ex;
             }
         }

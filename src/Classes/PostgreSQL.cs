@@ -24,7 +24,7 @@ namespace FenraTor.Classes
                 //Releases
                 string myConnectionString = "Server=10.1.1.222;Port=5432;Database=SIG;";
                 // Config.ini [ConfigBD] ConexaoPostgreSQL, with the user and password, replaces the written address when present.
-                string sConexaoConfig = new INIFile(Environment.CurrentDirectory.ToString() + "\\Config.ini").Read("ConfigBD", "ConexaoPostgreSQL");
+                string sConexaoConfig = new INIFile(Environment.CurrentDirectory + "\\Config.ini").Read("ConfigBD", "ConexaoPostgreSQL");
                 if (!string.IsNullOrEmpty(sConexaoConfig)) myConnectionString = sConexaoConfig;
                 
                 conn = new NpgsqlConnection(myConnectionString);
@@ -33,7 +33,7 @@ namespace FenraTor.Classes
             }
             catch (NpgsqlException ex)
             {
-                File.WriteAllText(Environment.CurrentDirectory.ToString() + @"\Log.txt", ex.ToString());
+                File.WriteAllText(Environment.CurrentDirectory + @"\Log.txt", ex.ToString());
                 throw ex;
             }
         }
@@ -68,7 +68,7 @@ namespace FenraTor.Classes
             }
             catch (NpgsqlException ex)
             {
-                File.WriteAllText(Environment.CurrentDirectory.ToString() + @"\Log.txt", ex.ToString());
+                File.WriteAllText(Environment.CurrentDirectory + @"\Log.txt", ex.ToString());
                 throw ex;
             }
         }
@@ -100,7 +100,7 @@ namespace FenraTor.Classes
             }
             catch (NpgsqlException ex)
             {
-                File.WriteAllText(Environment.CurrentDirectory.ToString() + @"\Log.txt", ex.ToString());
+                File.WriteAllText(Environment.CurrentDirectory + @"\Log.txt", ex.ToString());
                 throw ex;
             }
         }

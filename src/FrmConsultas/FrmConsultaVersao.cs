@@ -310,7 +310,7 @@ namespace FenraTor.FrmConsultas
 
                                 // Written to the current working directory and overwritten on
                                 // every export.
-                                string pathInicial = Environment.CurrentDirectory.ToString() + "\\" + "ExportAttClientes.txt";
+                                string pathInicial = Environment.CurrentDirectory + "\\ExportAttClientes.txt";
                                 string textEnviaEmail = "Email Destino : " + emailDestino + "\n\n" + MsgEmailAtualizacao(dv);
 
                                 File.WriteAllText(pathInicial, textEnviaEmail);

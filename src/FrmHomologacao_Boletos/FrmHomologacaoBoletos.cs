@@ -129,18 +129,18 @@ namespace FenraTor.FrmHomologacao_Boletos
             // are kept.
             if (!string.IsNullOrEmpty(frm.sNomeCliente))
             {
-                textNomeFantasia.Text = frm.sNomeCliente.ToString();
+                textNomeFantasia.Text = frm.sNomeCliente;
                 textNomeFantasia.Focus();
                 // Places the caret at the end of the name instead of selecting it.
                 textNomeFantasia.Select(textNomeFantasia.Text.Length, textNomeFantasia.Text.Length);
                 textCodCliente.Text = Convert.ToString(frm.iCodCliente);
-                textRazaoSocial.Text = frm.sRazaoSocial.ToString();
-                textCNPJ.Text = frm.sCNPJ.ToString();
-                textCEP.Text = frm.sCep.ToString();
+                textRazaoSocial.Text = frm.sRazaoSocial;
+                textCNPJ.Text = frm.sCNPJ;
+                textCEP.Text = frm.sCep;
 
                 // Only the exact text "Juridica" selects legal person; any other value selects
                 // individual.
-                if (frm.sPessoa.ToString() == "Juridica")
+                if (frm.sPessoa == "Juridica")
                 {
                     cmbPessoa.SelectedIndex = 1;
                 }
@@ -444,10 +444,10 @@ namespace FenraTor.FrmHomologacao_Boletos
             // unchanged.
             if (!string.IsNullOrEmpty(frm.sNomeSuporteTelaSelect))
             {
-                textNomeResponsavel.Text = frm.sNomeSuporteTelaSelect.ToString();
+                textNomeResponsavel.Text = frm.sNomeSuporteTelaSelect;
                 textNomeResponsavel.Focus();
                 textNomeResponsavel.Select(textNomeResponsavel.Text.Length, textNomeResponsavel.Text.Length);
-                textCodResponsavel.Text = frm.sCodigoSuporte.ToString();
+                textCodResponsavel.Text = frm.sCodigoSuporte;
             }
 
         }

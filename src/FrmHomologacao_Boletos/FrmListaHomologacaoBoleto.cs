@@ -41,9 +41,7 @@ namespace FenraTor.FrmHomologacao_Boletos
             // time.
             DgvDadosHomologacaoBoleto.AllowUserToAddRows = false;
             DgvDadosHomologacaoBoleto.ReadOnly = true;
-            DgvDadosHomologacaoBoleto.ColumnHeadersDefaultCellStyle.BackColor = Color.FromArgb((int)(((byte)(159)))
-                                                                                          , (int)(((byte)(212)))
-                                                                                          , (int)(((byte)(186))));
+            DgvDadosHomologacaoBoleto.ColumnHeadersDefaultCellStyle.BackColor = Color.FromArgb(159, 212, 186);
             // Header BackColor only shows while header visual styles are off.
             DgvDadosHomologacaoBoleto.EnableHeadersVisualStyles = false;
 

@@ -37,7 +37,7 @@ namespace Programa
         #endregion
 
         readonly INIFile iniConfig = new INIFile(sCaminhoConfig);
-        static readonly String sCaminhoConfig = Environment.CurrentDirectory.ToString() + "\\Config.ini";
+        static readonly String sCaminhoConfig = Environment.CurrentDirectory + "\\Config.ini";
 
         #region CONFIGURAÇÃO DE BANCO DE DADOS
 
@@ -81,7 +81,7 @@ namespace Programa
             }
             catch (SqlException sqlEx)
             {
-                System.IO.File.WriteAllText(Environment.CurrentDirectory.ToString() + "\\Log.txt", sqlEx.ToString());
+                System.IO.File.WriteAllText(Environment.CurrentDirectory + "\\Log.txt", sqlEx.ToString());
                 throw sqlEx;
             }
         }
@@ -142,7 +142,7 @@ namespace Programa
             }
             catch (SqlException sqlEx)
             {
-                System.IO.File.WriteAllText(Environment.CurrentDirectory.ToString() + "\\Log.txt", sqlEx.ToString());
+                System.IO.File.WriteAllText(Environment.CurrentDirectory + "\\Log.txt", sqlEx.ToString());
                 throw sqlEx;
             }
         }
@@ -195,13 +195,13 @@ namespace Programa
                     AdicionaParametro(sCmdSQLSERVER, "@StatusAtendimento", pStatusAtendimento);
                     AdicionaParametro(sCmdSQLSERVER, "@ObsG", pObsG);
                     AdicionaParametro(sCmdSQLSERVER, "@ValorAtendimento", pValorAtendimento.Replace(",", "."));
-                    System.IO.File.WriteAllText(Environment.CurrentDirectory.ToString() + "\\Log.txt", sSql);
+                    System.IO.File.WriteAllText(Environment.CurrentDirectory + "\\Log.txt", sSql);
                     sCmdSQLSERVER.ExecuteNonQuery();
                 }
             }
             catch (SqlException sqlEx)
             {
-                System.IO.File.WriteAllText(Environment.CurrentDirectory.ToString() + "\\Log.txt", sqlEx.ToString());
+                System.IO.File.WriteAllText(Environment.CurrentDirectory + "\\Log.txt", sqlEx.ToString());
                 throw sqlEx;
             }
         }
@@ -239,7 +239,7 @@ namespace Programa
             }
             catch (SqlException sqlEx)
             {
-                System.IO.File.WriteAllText(Environment.CurrentDirectory.ToString() + "\\Log.txt", sqlEx.ToString());
+                System.IO.File.WriteAllText(Environment.CurrentDirectory + "\\Log.txt", sqlEx.ToString());
                 throw sqlEx;
             }
         }
@@ -274,7 +274,7 @@ namespace Programa
             }
             catch (SqlException sqlEx)
             {
-                System.IO.File.WriteAllText(Environment.CurrentDirectory.ToString() + "\\Log.txt", sqlEx.ToString());
+                System.IO.File.WriteAllText(Environment.CurrentDirectory + "\\Log.txt", sqlEx.ToString());
                 throw sqlEx;
             }
         }
@@ -303,7 +303,7 @@ namespace Programa
             }
             catch (SqlException sqlEx)
             {
-                System.IO.File.WriteAllText(Environment.CurrentDirectory.ToString() + "\\Log.txt", sqlEx.ToString());
+                System.IO.File.WriteAllText(Environment.CurrentDirectory + "\\Log.txt", sqlEx.ToString());
                 throw sqlEx;
             }
         }
@@ -328,7 +328,7 @@ namespace Programa
                     SqlDataAdapter pAdaptador = new SqlDataAdapter(pComando.CommandText, sConexao);
                     pAdaptador.Fill(pTabela);
 
-                    return Convert.ToInt32(pTabela.Rows.Count.ToString());
+                    return pTabela.Rows.Count;
                 }
             }
             catch (SqlException sqlEx)
@@ -357,7 +357,7 @@ namespace Programa
             }
             catch (SqlException sqlEx)
             {
-                System.IO.File.WriteAllText(Environment.CurrentDirectory.ToString() + "\\Log.txt", sqlEx.ToString());
+                System.IO.File.WriteAllText(Environment.CurrentDirectory + "\\Log.txt", sqlEx.ToString());
                 throw sqlEx;
             }
         }
@@ -395,7 +395,7 @@ namespace Programa
             }
             catch (SqlException sqlEx)
             {
-                System.IO.File.WriteAllText(Environment.CurrentDirectory.ToString() + "\\Log.txt", sqlEx.ToString());
+                System.IO.File.WriteAllText(Environment.CurrentDirectory + "\\Log.txt", sqlEx.ToString());
                 throw sqlEx;
             }
         }
@@ -448,7 +448,7 @@ namespace Programa
             }
             catch (SqlException sqlEx)
             {
-                System.IO.File.WriteAllText(Environment.CurrentDirectory.ToString() + "\\Log.txt", sqlEx.ToString());
+                System.IO.File.WriteAllText(Environment.CurrentDirectory + "\\Log.txt", sqlEx.ToString());
                 throw sqlEx;
             }
         }
@@ -571,7 +571,7 @@ namespace Programa
             }
             catch (SqlException sqlEx)
             {
-                System.IO.File.WriteAllText(Environment.CurrentDirectory.ToString() + "\\Log.txt", sqlEx.ToString());
+                System.IO.File.WriteAllText(Environment.CurrentDirectory + "\\Log.txt", sqlEx.ToString());
                 throw sqlEx;
             }
         }
@@ -601,7 +601,7 @@ namespace Programa
             }
             catch (SqlException sqlEx)
             {
-                System.IO.File.WriteAllText(Environment.CurrentDirectory.ToString() + "\\Log.txt", sqlEx.ToString());
+                System.IO.File.WriteAllText(Environment.CurrentDirectory + "\\Log.txt", sqlEx.ToString());
                 throw sqlEx;
             }
         }
@@ -620,14 +620,14 @@ namespace Programa
                 "fHoraTermino as \"Hora Termino Atendimento\"," +
                 "case " +
                 " when fValorAtendimento > 0 THEN " +
-                $"    FORMAT(fValorAtendimento, 'C', 'pt-br') " +
+                "    FORMAT(fValorAtendimento, 'C', 'pt-br') " +
                 "ELSE" +
-                $"    'Não Cobrado' " +
+                "    'Não Cobrado' " +
                 "END as \"Valor Atendimento\"," +
                 "case when fImplantacaoManutencao = 2 then" +
-                $" 'Manutenção' " +
+                " 'Manutenção' " +
                 "else" +
-                $" 'Implantação' " +
+                " 'Implantação' " +
                 "end as \"Impantação/Manutenção\" " +
                 "from Atendimentos where fCodCliente = "+ pCodCliente + " and fStatusAtendimento = 'C' order by Id Desc";
             try
@@ -702,9 +702,9 @@ namespace Programa
                   "fCliente as 'Nome Cliente'," +
                   "case " +
                   " when fValorAtendimento > 0 THEN " +
-                  $"    FORMAT(fValorAtendimento, 'C', 'pt-br') " +
+                  "    FORMAT(fValorAtendimento, 'C', 'pt-br') " +
                   "ELSE" +
-                  $"     'Não Cobrado' " +
+                  "     'Não Cobrado' " +
                   "END as 'Valor Atendimento' from Atendimentos where " +
                   "fStatusAtendimento= 'A' order by fDataAtendimento desc";
                 }
@@ -719,9 +719,9 @@ namespace Programa
                      "fCliente as 'Nome Cliente'," +
                      "case " +
                      " when fValorAtendimento > 0 THEN " +
-                     $"    FORMAT(fValorAtendimento, 'C', 'pt-br') " +
+                     "    FORMAT(fValorAtendimento, 'C', 'pt-br') " +
                      "ELSE" +
-                     $"     'Não Cobrado' " +
+                     "     'Não Cobrado' " +
                      "END as 'Valor Atendimento' from Atendimentos where "+
                      "fCodSuporte = "+pCodSuporte+ " and fStatusAtendimento= 'A' order by fDataAtendimento desc";
                 }
@@ -736,9 +736,9 @@ namespace Programa
                     "fCliente as 'Nome Cliente',"+
                     "case " +
                     " when fValorAtendimento > 0 THEN " +
-                    $"    FORMAT(fValorAtendimento, 'C', 'pt-br') " +
+                    "    FORMAT(fValorAtendimento, 'C', 'pt-br') " +
                     "ELSE" +
-                    $"     'Não Cobrado' " +
+                    "     'Não Cobrado' " +
                     "END as 'Valor Atendimento' from Atendimentos where " +
                     "fCodSuporte = "+pCodSuporte+ " and fStatusAtendimento= 'A' "+
                     "and fDataAtendimento = '"+DateTime.Now.ToString("yyyyMMdd")+"' order by Id Desc";
@@ -791,7 +791,7 @@ namespace Programa
             }
             catch (SqlException sqlEx)
             {
-                System.IO.File.WriteAllText(Environment.CurrentDirectory.ToString() + "\\Log.txt", sqlEx.ToString());
+                System.IO.File.WriteAllText(Environment.CurrentDirectory + "\\Log.txt", sqlEx.ToString());
                 throw sqlEx;
             }
         }
@@ -826,7 +826,7 @@ namespace Programa
             }
             catch (SqlException sqlEx)
             {
-                System.IO.File.WriteAllText(Environment.CurrentDirectory.ToString() + "\\Log.txt", sqlEx.ToString());
+                System.IO.File.WriteAllText(Environment.CurrentDirectory + "\\Log.txt", sqlEx.ToString());
                 throw sqlEx;
             }
         }
@@ -875,7 +875,7 @@ namespace Programa
             }
             catch (SqlException sqlEx)
             {
-                System.IO.File.WriteAllText(Environment.CurrentDirectory.ToString() + "\\Log.txt", sqlEx.ToString());
+                System.IO.File.WriteAllText(Environment.CurrentDirectory + "\\Log.txt", sqlEx.ToString());
                 throw sqlEx;
             }
         }
@@ -900,7 +900,7 @@ namespace Programa
             }
             catch (SqlException sqlEx)
             {
-                System.IO.File.WriteAllText(Environment.CurrentDirectory.ToString() + "\\Log.txt", sqlEx.ToString());
+                System.IO.File.WriteAllText(Environment.CurrentDirectory + "\\Log.txt", sqlEx.ToString());
                 throw sqlEx;
             }
         }
@@ -924,7 +924,7 @@ namespace Programa
                     SqlDataAdapter pAdaptador = new SqlDataAdapter(pComando.CommandText, sConexao);
                     pAdaptador.Fill(pTabela);
 
-                    return Convert.ToInt32(pTabela.Rows.Count.ToString());
+                    return pTabela.Rows.Count;
                 }
             }
             catch (SqlException sqlEx)
@@ -1062,7 +1062,7 @@ namespace Programa
             }
             catch (SqlException sqlEx)
             {
-                System.IO.File.WriteAllText(Environment.CurrentDirectory.ToString() + "\\Log.txt", sqlEx.ToString());
+                System.IO.File.WriteAllText(Environment.CurrentDirectory + "\\Log.txt", sqlEx.ToString());
                 throw sqlEx;
             }
         }
@@ -1088,7 +1088,7 @@ namespace Programa
                     SqlDataAdapter pAdaptador = new SqlDataAdapter(pComando);
                     pAdaptador.Fill(pTabela);
 
-                    return Convert.ToInt32(pTabela.Rows.Count.ToString());
+                    return pTabela.Rows.Count;
                 }
             }
             catch (SqlException sqlEx)
@@ -1122,9 +1122,9 @@ namespace Programa
                         "Nome_Municipio as Municipio," +
                         "case " +
                         "when Valor_Atendimento > 0 THEN" +
-                        $" FORMAT(Valor_Atendimento, 'C', 'pt-br') " +
+                        " FORMAT(Valor_Atendimento, 'C', 'pt-br') " +
                         "ELSE" +
-                        $" 'Sem Valor' " +
+                        " 'Sem Valor' " +
                         "END as \"Valor Atendimento\" " +
                         "from Cidades_Valor_Atendimentos;";
 
@@ -1138,7 +1138,7 @@ namespace Programa
             }
             catch (SqlException sqlEx)
             {
-                System.IO.File.WriteAllText(Environment.CurrentDirectory.ToString() + "\\Log.txt", sqlEx.ToString());
+                System.IO.File.WriteAllText(Environment.CurrentDirectory + "\\Log.txt", sqlEx.ToString());
                 throw sqlEx;
             }
         }
@@ -1169,7 +1169,7 @@ namespace Programa
             }
             catch (SqlException sqlEx)
             {
-                System.IO.File.WriteAllText(Environment.CurrentDirectory.ToString() + "\\Log.txt", sqlEx.ToString());
+                System.IO.File.WriteAllText(Environment.CurrentDirectory + "\\Log.txt", sqlEx.ToString());
                 throw sqlEx;
             }
         }
@@ -1198,7 +1198,7 @@ namespace Programa
             }
             catch (SqlException sqlEx)
             {
-                System.IO.File.WriteAllText(Environment.CurrentDirectory.ToString() + "\\Log.txt", sqlEx.ToString());
+                System.IO.File.WriteAllText(Environment.CurrentDirectory + "\\Log.txt", sqlEx.ToString());
                 throw sqlEx;
             }
 
@@ -1235,7 +1235,7 @@ namespace Programa
             }
             catch (SqlException sqlEx)
             {
-                System.IO.File.WriteAllText(Environment.CurrentDirectory.ToString() + "\\Log.txt", sqlEx.ToString());
+                System.IO.File.WriteAllText(Environment.CurrentDirectory + "\\Log.txt", sqlEx.ToString());
                 throw sqlEx;
             }
         }
@@ -1305,7 +1305,7 @@ namespace Programa
             }
             catch (SqlException sqlEx)
             {
-                System.IO.File.WriteAllText(Environment.CurrentDirectory.ToString() + "\\Log.txt", sqlEx.ToString());
+                System.IO.File.WriteAllText(Environment.CurrentDirectory + "\\Log.txt", sqlEx.ToString());
                 throw sqlEx;
             }
         }
@@ -1373,7 +1373,7 @@ namespace Programa
             }
             catch (SqlException sqlEx)
             {
-                System.IO.File.WriteAllText(Environment.CurrentDirectory.ToString() + "\\Log.txt", sqlEx.ToString());
+                System.IO.File.WriteAllText(Environment.CurrentDirectory + "\\Log.txt", sqlEx.ToString());
                 throw sqlEx;
             }
         }
@@ -1400,7 +1400,7 @@ namespace Programa
             }
             catch (SqlException sqlEx)
             {
-                System.IO.File.WriteAllText(Environment.CurrentDirectory.ToString() + "\\Log.txt", sqlEx.ToString());
+                System.IO.File.WriteAllText(Environment.CurrentDirectory + "\\Log.txt", sqlEx.ToString());
                 throw sqlEx;
             }
         }
@@ -1431,7 +1431,7 @@ namespace Programa
             }
             catch (SqlException sqlEx)
             {
-                System.IO.File.WriteAllText(Environment.CurrentDirectory.ToString() + "\\Log.txt", sqlEx.ToString());
+                System.IO.File.WriteAllText(Environment.CurrentDirectory + "\\Log.txt", sqlEx.ToString());
                 throw sqlEx;
             }
         }
@@ -1463,7 +1463,7 @@ namespace Programa
             }
             catch (SqlException sqlEx)
             {
-                System.IO.File.WriteAllText(Environment.CurrentDirectory.ToString() + "\\Log.txt", sqlEx.ToString());
+                System.IO.File.WriteAllText(Environment.CurrentDirectory + "\\Log.txt", sqlEx.ToString());
                 throw sqlEx;
             }
         }
@@ -1493,7 +1493,7 @@ namespace Programa
             }
             catch (SqlException sqlEx)
             {
-                System.IO.File.WriteAllText(Environment.CurrentDirectory.ToString() + "\\Log.txt", sqlEx.ToString());
+                System.IO.File.WriteAllText(Environment.CurrentDirectory + "\\Log.txt", sqlEx.ToString());
                 throw sqlEx;
             }
         }

@@ -15,7 +15,7 @@ namespace FenraTor.ToolUtilitarios
         /// instance field initializer cannot read another instance field.
         /// </summary>
         readonly INIFile iniIRelatoro = new INIFile(sCaminhoArqConfigRel);
-        static readonly string sCaminhoArqConfigRel = Environment.CurrentDirectory.ToString() + @"\ConfigRel.ini";
+        static readonly string sCaminhoArqConfigRel = Environment.CurrentDirectory + @"\ConfigRel.ini";
         readonly MySQL mMySql = new MySQL();
         public FrmFiltroListaAtu()
         {
@@ -64,8 +64,7 @@ namespace FenraTor.ToolUtilitarios
         }
         private void ExportaGeraExcel(DataTable pDadosExcel)
         {
-            Microsoft.Office.Interop.Excel.Application app = (Microsoft.Office.Interop.Excel.Application)
-                new Microsoft.Office.Interop.Excel.Application();
+            Microsoft.Office.Interop.Excel.Application app = new Microsoft.Office.Interop.Excel.Application();
 
             if (app.Application == null)
             {
@@ -91,7 +90,7 @@ namespace FenraTor.ToolUtilitarios
                     }
                     // A1:M1 covers 13 columns, matching the 13 columns GeraComandoAtt selects.
                     // Adding a column to the query means widening this range.
-                    var sRangeCelulasCabecalho = app.Range["A" + "1", "M1"];//inicia a formatação da célula de cabeçalho
+                    var sRangeCelulasCabecalho = app.Range["A1", "M1"];//inicia a formatação da célula de cabeçalho
                     sRangeCelulasCabecalho.Interior.Color = System.Drawing.ColorTranslator.ToWin32(System.Drawing.Color.LightGray);
                     sRangeCelulasCabecalho.Borders.LineStyle = Microsoft.Office.Interop.Excel.XlLineStyle.xlContinuous;
 
