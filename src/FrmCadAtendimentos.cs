@@ -155,7 +155,6 @@ namespace FenraTor
             // leaves the pending fields at their reset values.
             if (pDtPendenciasAt != null && pDtPendenciasAt.Rows.Count > 0)
             {
-                dtPendenciaAt = new DataTable();
                 dtPendenciaAt = pDtPendenciasAt;
             }
 
@@ -190,10 +189,8 @@ namespace FenraTor
                 {
                     DataTable dt1 = sQL_Server.SelectSistemasUnico(iCodSistema);
 
-                    string xTeste = "Sistema : " + dt1.Rows[0].Field<int>("Id").ToString() + 
+                    lbSistema.Text = "Sistema : " + dt1.Rows[0].Field<int>("Id").ToString() +
                         " - " + dt1.Rows[0].Field<string>("Nome_Sistema").ToString();
-
-                    lbSistema.Text = xTeste;
                 }
                 else
                 {
@@ -319,10 +316,8 @@ namespace FenraTor
 
                 DataTable dt1 = sQL_Server.SelectSistemasUnico(iCodSistema);
 
-                string xTeste = "Sistema : " + dt1.Rows[0].Field<int>("Id").ToString() + 
+                lbSistema.Text = "Sistema : " + dt1.Rows[0].Field<int>("Id").ToString() +
                     " - " + dt1.Rows[0].Field<string>("Nome_Sistema").ToString();
-
-                lbSistema.Text = xTeste;
 
                 // "AG" edits keep status "A" and other edits use "C". BtnSalvar recomputes this,
                 // and a future date there forces "A".
@@ -664,10 +659,8 @@ namespace FenraTor
                 {
 
 
-                    string xTeste = "Sistema : " + dt1.Rows[0].Field<int>("Id").ToString() + 
+                    lbSistema.Text = "Sistema : " + dt1.Rows[0].Field<int>("Id").ToString() +
                         " - " + dt1.Rows[0].Field<string>("Nome_Sistema").ToString();
-
-                    lbSistema.Text = xTeste;
                 }
             }
         }

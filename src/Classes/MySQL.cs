@@ -148,7 +148,6 @@ namespace FenraTor.Classes
             switch (pModo)
             {
                 case 0:
-                    strComando = strComando ?? "";
                     break;
                 case 1:
                     // BETWEEN on versao compares according to the column type; if it is text, "10"

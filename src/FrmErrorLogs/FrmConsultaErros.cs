@@ -14,7 +14,6 @@ namespace FenraTor.FrmErrorLogs
     {
         private readonly MySQL mySql = new MySQL();
         private readonly Funcoes funcoes = new Funcoes();
-        private DataTable dt = null;
 
         public FrmConsultaErros()
         {

@@ -303,8 +303,7 @@ namespace FenraTor.FrmHomologacao_Boletos
                 int RowIndex = DgvDadosHomologacaoBoleto.CurrentRow.Index;
                 int CodigoHomologacao = Convert.ToInt32(DgvDadosHomologacaoBoleto.CurrentRow.Cells[0].Value.ToString());
 
-                DataTable DtAux = new DataTable();
-                DtAux = sQL_Server.SelectHomBolUnico(CodigoHomologacao);
+                DataTable DtAux = sQL_Server.SelectHomBolUnico(CodigoHomologacao);
 
 
                 // The status dialog is modal. The list reloads after it closes, whatever the
@@ -325,8 +324,7 @@ namespace FenraTor.FrmHomologacao_Boletos
                 int RowIndex = DgvDadosHomologacaoBoleto.CurrentRow.Index;
                 int CodigoHomologacao = Convert.ToInt32(DgvDadosHomologacaoBoleto.CurrentRow.Cells[0].Value.ToString());
 
-                DataTable DtAux = new DataTable();
-                DtAux = sQL_Server.SelectHomBolUnico(CodigoHomologacao);
+                DataTable DtAux = sQL_Server.SelectHomBolUnico(CodigoHomologacao);
 
 
                 // A double click opens the edit form in mode "A" for the current row, then reloads
@@ -353,8 +351,7 @@ namespace FenraTor.FrmHomologacao_Boletos
                 // Only approvals with status "Concluido" can be exported.
                 if (DgvDadosHomologacaoBoleto.CurrentRow.Cells["Status"].Value.ToString() == "Concluido")
                 {
-                    DataTable DtAux = new DataTable();
-                    DtAux = sQL_Server.SelectHomBolUnico(CodigoHomologacao);
+                    DataTable DtAux = sQL_Server.SelectHomBolUnico(CodigoHomologacao);
 
                     // This expects the lookup by code to return at least one row.
                     string sNomeArqIni = DtAux.Rows[0]["NomeArquivoConclusao"].ToString();

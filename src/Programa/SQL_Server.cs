@@ -520,8 +520,6 @@ namespace Programa
 
             string ssql = "SELECT * FROM Atendimentos";
 
-            string ssqlTop = "SELECT TOP " + fim + " * FROM Atendimentos";
-
             try
             {
                 SqlConnection sConexao = AcessoSQLServer();

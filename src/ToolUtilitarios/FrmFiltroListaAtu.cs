@@ -74,7 +74,6 @@ namespace FenraTor.ToolUtilitarios
             {
                 int sContLinhas = 1;
                 double sTotalLinhas;
-                string[] sLetrasAbecedario = { "A", "B", "C", "D", "E", "F", "G", "H", "I", "J" };
                 try
                 {
                     // The divisor is the row count minus one so the last row reports 100%. With 5
