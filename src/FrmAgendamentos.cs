@@ -80,7 +80,7 @@ namespace FenraTor
                 }
                 else
                 {
-                    e.CellStyle.BackColor = Color.FromArgb(255, 255, 255);
+                    e.CellStyle.BackColor = Color.White;
                 }
             }
         }

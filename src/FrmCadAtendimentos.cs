@@ -669,7 +669,7 @@ namespace FenraTor
         {
             // Only digits, ',' and '.', Enter (13) and Backspace (8) get through. Setting KeyChar
             // to '\0' discards the key.
-            if ((e.KeyChar < 48 || e.KeyChar > 57) && (e.KeyChar != ',' && e.KeyChar != '.' && e.KeyChar != 13 && e.KeyChar != 8))
+            if ((e.KeyChar < '0' || e.KeyChar > '9') && (e.KeyChar != ',' && e.KeyChar != '.' && e.KeyChar != '\r' && e.KeyChar != '\b'))
             {
                 e.KeyChar = '\0';
             }
@@ -707,7 +707,7 @@ namespace FenraTor
             var RetiraNaoNumerico = "";
             for (int i = 0; i <= TextValorAtendimento.Text.Length - 1; i++)
             {
-                if ((TextValorAtendimento.Text[i] >= 48 && TextValorAtendimento.Text[i] <= 57) || TextValorAtendimento.Text[i] == 44)
+                if ((TextValorAtendimento.Text[i] >= '0' && TextValorAtendimento.Text[i] <= '9') || TextValorAtendimento.Text[i] == ',')
                 {
                     RetiraNaoNumerico += TextValorAtendimento.Text[i].ToString();
                 }
@@ -738,7 +738,7 @@ namespace FenraTor
             string retorno = "";
             for (int i = 0; i <= pValor.Length - 1; i++)
             {
-                if ((pValor[i] >= 48 && pValor[i] <= 57) || pValor[i] == 44)
+                if ((pValor[i] >= '0' && pValor[i] <= '9') || pValor[i] == ',')
                 {
                     retorno += pValor[i].ToString();
                 }

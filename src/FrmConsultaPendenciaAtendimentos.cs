@@ -51,7 +51,7 @@ namespace FenraTor
             {
                 // Forces black text on every data row.
                 DgvDados.Rows[e.RowIndex].DefaultCellStyle.ForeColor = Color.Black;
-                e.CellStyle.BackColor = (e.RowIndex % 2) == 0 ? Color.FromArgb(234, 255, 234) : Color.FromArgb(255, 255, 255);
+                e.CellStyle.BackColor = (e.RowIndex % 2) == 0 ? Color.FromArgb(234, 255, 234) : Color.White;
             }
         }
 

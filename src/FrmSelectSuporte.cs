@@ -69,7 +69,7 @@ namespace FenraTor
                 }
                 else
                 {
-                    e.CellStyle.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+                    e.CellStyle.BackColor = System.Drawing.Color.White;
                 }
             }
         }

@@ -30,7 +30,7 @@ namespace FenraTor.FrmHomologacao_Boletos
         {
             if (e.RowIndex > -1)
             {
-                e.CellStyle.BackColor = (e.RowIndex % 2) == 0 ? Color.FromArgb(234, 255, 234) : Color.FromArgb(255, 255, 255);
+                e.CellStyle.BackColor = (e.RowIndex % 2) == 0 ? Color.FromArgb(234, 255, 234) : Color.White;
             }
         }
 

@@ -456,21 +456,21 @@ namespace FenraTor.FrmHomologacao_Boletos
         {
             // Lets through digits, Enter (13) and Backspace (8). Setting KeyChar to '\0' swallows
             // any other key, so the integer fields never hold ',' or '.'.
-            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != (char)13 && e.KeyChar != 8)//Numeros, delete e BackSpac
+            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != '\r' && e.KeyChar != '\b')//Numeros, delete e BackSpac
             {
                 e.KeyChar = '\0';
             }
         }
         private void TextCodCliente_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != (char)13 && e.KeyChar != 8)//Numeros, delete e BackSpac
+            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != '\r' && e.KeyChar != '\b')//Numeros, delete e BackSpac
             {
                 e.KeyChar = '\0';
             }
         }
         private void TextAgencia_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != (char)13 && e.KeyChar != 8)//Numeros, delete e BackSpac
+            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != '\r' && e.KeyChar != '\b')//Numeros, delete e BackSpac
             {
                 e.KeyChar = '\0';
             }
@@ -478,21 +478,21 @@ namespace FenraTor.FrmHomologacao_Boletos
 
         private void TextCedente_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != (char)13 && e.KeyChar != 8)//Numeros, delete e BackSpac
+            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != '\r' && e.KeyChar != '\b')//Numeros, delete e BackSpac
             {
                 e.KeyChar = '\0';
             }
         }
         private void TextConvenio_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != (char)13 && e.KeyChar != 8)//Numeros, delete e BackSpac
+            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != '\r' && e.KeyChar != '\b')//Numeros, delete e BackSpac
             {
                 e.KeyChar = '\0';
             }
         }
         private void TextConta_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != (char)13 && e.KeyChar != 8)//Numeros, delete e BackSpac
+            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != '\r' && e.KeyChar != '\b')//Numeros, delete e BackSpac
             {
                 e.KeyChar = '\0';
             }
@@ -635,7 +635,7 @@ namespace FenraTor.FrmHomologacao_Boletos
         private void TextValorCobrado_KeyPress(object sender, KeyPressEventArgs e)
         {
 
-            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != ',' && e.KeyChar != '.' && e.KeyChar != (char)13 && e.KeyChar != 8)//Numeros, virgula, delete e BackSpac
+            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != ',' && e.KeyChar != '.' && e.KeyChar != '\r' && e.KeyChar != '\b')//Numeros, virgula, delete e BackSpac
             {
                 e.KeyChar = '\0';
                 return;

@@ -130,7 +130,7 @@ namespace FenraTor.FrmHomologacao_Boletos
                 DgvDadosHomologacaoBoleto.Rows[e.RowIndex].DefaultCellStyle.ForeColor = Color.Black;
                 // Any other status gets alternating shading on the cell being formatted. For
                 // example, row 0 is pale green and row 1 is white.
-                e.CellStyle.BackColor = e.RowIndex % 2 == 0 ? Color.FromArgb(234, 255, 234) : Color.FromArgb(255, 255, 255);
+                e.CellStyle.BackColor = e.RowIndex % 2 == 0 ? Color.FromArgb(234, 255, 234) : Color.White;
             }
 
         }
