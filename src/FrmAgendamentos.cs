@@ -218,9 +218,9 @@ namespace FenraTor
 
         private void BtnLink_Click(object sender, EventArgs e)
         {
-            var v_susp = new System.Collections.Generic.List<string>();
+            var v_suporte = new System.Collections.Generic.List<string>();
             var v_nomeCliente = new System.Collections.Generic.List<string>();
-            var v_hrAtendimento = new System.Collections.Generic.List<string>();
+            var v_dataAtendimento = new System.Collections.Generic.List<string>();
             var v_hrInicio = new System.Collections.Generic.List<string>();
             var v_valorAtendimento = new System.Collections.Generic.List<string>();
 
@@ -233,18 +233,18 @@ namespace FenraTor
                     // Each entry is wrapped as "| *Suporte : <nome>* <cliente> _Dia <data> as
                     // <hora>_ *<valor>* |". The asterisks mark bold and the underscores italic in
                     // WhatsApp.
-                    v_susp.Add("| *Suporte : " + DgvDados.Rows[i].Cells["Nome Suporte"].Value + "* ");
+                    v_suporte.Add("| *Suporte : " + DgvDados.Rows[i].Cells["Nome Suporte"].Value + "* ");
                     v_nomeCliente.Add(DgvDados.Rows[i].Cells["Nome Cliente"].Value.ToString());
-                    v_hrAtendimento.Add(" _Dia " + DgvDados.Rows[i].Cells["Data Atendimento"].Value);
+                    v_dataAtendimento.Add(" _Dia " + DgvDados.Rows[i].Cells["Data Atendimento"].Value);
                     v_hrInicio.Add(" as " + DgvDados.Rows[i].Cells["Hora Inicio"].Value + "_");
                     v_valorAtendimento.Add(" *" + DgvDados.Rows[i].Cells["Valor Atendimento"].Value + "* |");
                 }
 
                 // All five lists are filled in the same loop, so they always have the same length
                 // and index i refers to the same row in each.
-                for (int i = 0; i < v_susp.Count; i++)
+                for (int i = 0; i < v_suporte.Count; i++)
                 {
-                    str += v_susp[i] + v_nomeCliente[i] + v_hrAtendimento[i] + v_hrInicio[i] + v_valorAtendimento[i] + "%0A%0A";
+                    str += v_suporte[i] + v_nomeCliente[i] + v_dataAtendimento[i] + v_hrInicio[i] + v_valorAtendimento[i] + "%0A%0A";
                 }
 
                 // The text goes into the query string as is; only the line breaks are pre-encoded

@@ -22,7 +22,7 @@ namespace FenraTor
         private string fValorAtendimento;
         private int iCodSistema;
         private int iCodigoCliente;
-        private int iCondMun;
+        private int iCodMun;
         private int iIdRegistroInserido;
         public static int CodRespSolu;
 
@@ -145,12 +145,12 @@ namespace FenraTor
         /// <summary>
         /// Used for edits. All displayed values come from the first row of pDt in Load.
         /// </summary>
-        public FrmCadAtendimentos(DataTable pDt, DataTable pDtPendenciasAt, string pModo, int iIda)
+        public FrmCadAtendimentos(DataTable pDt, DataTable pDtPendenciasAt, string pModo, int pIdAlterar)
 
         {
             InitializeComponent();
             dt = new DataTable();
-            iIdAlterar = iIda;
+            iIdAlterar = pIdAlterar;
             // The pending table is kept only when it has rows. Otherwise it stays null, and Load
             // leaves the pending fields at their reset values.
             if (pDtPendenciasAt != null && pDtPendenciasAt.Rows.Count > 0)
@@ -574,7 +574,7 @@ namespace FenraTor
                     // A result of 1 means a pending row already exists for this record and is
                     // updated. For any other value, a row is inserted only when a responsible
                     // person code above zero has been set.
-                    int iSeTemRegistroPendenciaAt = sQL_Server.VerificaSeTemRegistroPendenciAtendimento(iIdAlterar);
+                    int iSeTemRegistroPendenciaAt = sQL_Server.VerificaSeTemRegistroPendenciaAtendimento(iIdAlterar);
 
                     if (iSeTemRegistroPendenciaAt == 1)
                     {
@@ -615,10 +615,10 @@ namespace FenraTor
                 // Moves the caret to the end of the client name.
                 TextClienteNomeEmpresa.Select(TextClienteNomeEmpresa.Text.Length, TextClienteNomeEmpresa.Text.Length);
                 iCodigoCliente = clientesCons.iCodCliente;
-                iCondMun = clientesCons.iCodMun;
+                iCodMun = clientesCons.iCodMun;
                 // The default fee is looked up by the client's municipality code. It is offered
                 // only when it is above zero. Otherwise the fee box is left as it was.
-                DataTable dt = sQL_Server.SelectValorAt(iCondMun);
+                DataTable dt = sQL_Server.SelectValorAt(iCodMun);
                 var fValorPadrao = Convert.ToDouble(dt.Rows[0]["Valor_Atendimento"]).ToString("C");
                 // The fee is formatted and then stripped again for the comparison. Example: 150 →
                 // "R$ 150,00" → "150,00" → 150 under a comma-decimal culture.
@@ -642,14 +642,14 @@ namespace FenraTor
 
         private void btnAlterarSistema_Click(object sender, EventArgs e)
         {
-            FrmCadAtendimentoGeral.FrmOpcoesSistemas FrmOpcoesSistemas_1 = new FrmCadAtendimentoGeral.FrmOpcoesSistemas();
+            FrmCadAtendimentoGeral.FrmOpcoesSistemas frmOpcoesSistemas = new FrmCadAtendimentoGeral.FrmOpcoesSistemas();
             
 
-            FrmOpcoesSistemas_1.ShowDialog();
+            frmOpcoesSistemas.ShowDialog();
 
             // The new code is kept even when the lookup returns no row. In that case the label
             // keeps showing the previous system.
-            iCodSistema = FrmOpcoesSistemas_1.IRetSelecao;
+            iCodSistema = frmOpcoesSistemas.IRetSelecao;
 
             DataTable dt1 = sQL_Server.SelectSistemasUnico(iCodSistema);
 

@@ -62,10 +62,10 @@ namespace FenraTor
                 int cCOD = Convert.ToInt32(DgvDados.CurrentRow.Cells[0].Value);
                 // The position is remembered so the same row can be reselected after the reload.
                 int iRowIndex = DgvDados.CurrentRow.Index;
-                var x = sQL_Server.SelectPendenciaAlterar(cCOD);
+                var dtPendencia = sQL_Server.SelectPendenciaAlterar(cCOD);
                 // Opens the editor modally with mode "A" and the loaded record. The list reloads
                 // only after it closes.
-                FrmPendenciasAtend frmpend = new FrmPendenciasAtend(x, "A");
+                FrmPendenciasAtend frmpend = new FrmPendenciasAtend(dtPendencia, "A");
                 frmpend.ShowDialog();
                 frmpend.Dispose();
                 // Clearing the source first makes the grid rebuild its columns from the new table.

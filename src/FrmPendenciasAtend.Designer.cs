@@ -220,7 +220,7 @@ namespace FenraTor
             this.ShowIcon = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Pendencias Atendimento";
-            this.Load += new System.EventHandler(this.FrmObsAtendimento_Load);
+            this.Load += new System.EventHandler(this.FrmPendenciasAtend_Load);
             this.PnlComtroles.ResumeLayout(false);
             this.PnlComtroles.PerformLayout();
             this.GrpControles.ResumeLayout(false);

@@ -80,7 +80,7 @@ namespace FenraTor
 
         }
 
-        private void FrmObsAtendimento_Load(object sender, EventArgs e)
+        private void FrmPendenciasAtend_Load(object sender, EventArgs e)
         {
             funcoes.CorRtx(this);
             funcoes.CorComboBox(this);
@@ -247,14 +247,14 @@ namespace FenraTor
 
         private void SelecionaResp()
         {
-            FrmSelectSuporte ta = new FrmSelectSuporte("P");
-            ta.ShowDialog();
+            FrmSelectSuporte frmSelectSuporte = new FrmSelectSuporte("P");
+            frmSelectSuporte.ShowDialog();
             // An empty name means no choice was made, so the current code and name stay.
-            if (!string.IsNullOrEmpty(ta.sNomeSuporteTelaSelect))
+            if (!string.IsNullOrEmpty(frmSelectSuporte.sNomeSuporteTelaSelect))
             {
-                TextNomeResponsavel.Text = ta.sNomeSuporteTelaSelect;
+                TextNomeResponsavel.Text = frmSelectSuporte.sNomeSuporteTelaSelect;
                 TextCodResponsavel.Focus();
-                TextCodResponsavel.Text = ta.sCodigoSuporte;
+                TextCodResponsavel.Text = frmSelectSuporte.sCodigoSuporte;
             }
 
         }

@@ -13,7 +13,7 @@ namespace FenraTor.Classes
         /// at the end.
         /// </summary>
         public AtendimentosClass(string fNomeSuporte_, string fDataAtendimento_, string fHoraInicio_, string fHoraTermino_, int fImplantacaoManutencao_, int fPessoaAtendida_, int fCliente_, int fCadastroCliente_, int fProduto_,
-                int fTitulosReceber_, int fContasVencidasVencer_, int fBaixaReceber_, string fPendencia_, string fObs_, int fComissao_, int fCardex_, int fAnaliseCompra_, int fApostamentoEstoque_, int fSaldoCliente_,
+                int fTitulosReceber_, int fContasVencidasVencer_, int fBaixaReceber_, string fPendencia_, string fObs_, int fComissao_, int fCardex_, int fAnaliseCompra_, int fApontamentoEstoque_, int fSaldoCliente_,
                 int fCurvaABCProdutos_, int fExtratoVendaCliente_, int fBaixaDiariasReceber_, int fCurvaABCClientes_, int fContasVencidasAvencerReceber_, int fDRE_, int fExtratoBancoCaixa_,
                 int fFluxoCaixaRealizado_, int fCustoAcumulado_, int fBaixasDiariasPagar_, int fVendaAnalitita_, int fRegistroEntradaSaida_, int fSaldoEstoque_, int fBalanco_, int fInventario_, int fMovInterna_,
                 int fTabelaPreco_, int fLOG_, int fBackupXML_, int fBackupSistema_, int fVeiculos_, int fFechamentoOS_, int fOrdemServico_, int fAberturaOS_, int fObjeto_, int fCustoProducao_, int fEstruturaProduto_,
@@ -41,7 +41,7 @@ namespace FenraTor.Classes
             this.fComissao = fComissao_;
             this.fCardex = fCardex_;
             this.fAnaliseCompra = fAnaliseCompra_;
-            this.fApostamentoEstoque = fApostamentoEstoque_;
+            this.fApontamentoEstoque = fApontamentoEstoque_;
             this.fSaldoCliente = fSaldoCliente_;
             this.fCurvaABCProdutos = fCurvaABCProdutos_;
             this.fExtratoVendaCliente = fExtratoVendaCliente_;
@@ -132,7 +132,7 @@ namespace FenraTor.Classes
         public int fComissao { get; set; }
         public int fCardex { get; set; }
         public int fAnaliseCompra { get; set; }
-        public int fApostamentoEstoque { get; set; }
+        public int fApontamentoEstoque { get; set; }
         public int fSaldoCliente { get; set; }
         public int fCurvaABCProdutos { get; set; }
         public int fExtratoVendaCliente { get; set; }

@@ -315,11 +315,11 @@ namespace FenraTor.FrmConsultas
 
                                 File.WriteAllText(pathInicial, textEnviaEmail);
 
-                                DialogResult mgsPerguntaArq = MessageBox.Show(
+                                DialogResult msgPerguntaArq = MessageBox.Show(
                                     "Exportado com sucesso !\nEm : " + pathInicial + "\n\nDeseja Abrir arquivo ?",
                                     "Aviso !", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
 
-                                if (mgsPerguntaArq == DialogResult.Yes)
+                                if (msgPerguntaArq == DialogResult.Yes)
                                 {
                                     // Opens the .txt with whatever program Windows associates with
                                     // it.

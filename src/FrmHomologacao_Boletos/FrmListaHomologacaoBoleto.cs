@@ -56,22 +56,22 @@ namespace FenraTor.FrmHomologacao_Boletos
             // The list is reloaded only when it already shows rows.
             if (DgvDadosHomologacaoBoleto.Rows.Count > 0)
             {
-                AtualizadaDados();
+                AtualizaDados();
             }
 
         }
 
         private void BtnAtualizar_Click(object sender, EventArgs e)
         {
-            AtualizadaDados();
+            AtualizaDados();
         }
 
-        private void AtualizadaDados()
+        private void AtualizaDados()
         {
             // Clearing first makes the grid drop the previous binding, which may be a filtered
             // DataView, before the full table is bound.
             DgvDadosHomologacaoBoleto.DataSource = null;
-            DgvDadosHomologacaoBoleto.DataSource = sQL_Server.SelectHomologacoBoleto();
+            DgvDadosHomologacaoBoleto.DataSource = sQL_Server.SelectHomologacaoBoleto();
             ConfiguraDgvDados();
         }
 
@@ -91,7 +91,7 @@ namespace FenraTor.FrmHomologacao_Boletos
                 if (result == DialogResult.Yes)
                 {
                     sQL_Server.CancelaHomologacaoBoleto(iCodigoHomologacao);
-                    AtualizadaDados();
+                    AtualizaDados();
                     DgvDadosHomologacaoBoleto.CurrentCell = DgvDadosHomologacaoBoleto.Rows[IndiceAntigo].Cells[0];
                     DgvDadosHomologacaoBoleto.Rows[IndiceAntigo].Selected = true;
                 }
@@ -195,23 +195,23 @@ namespace FenraTor.FrmHomologacao_Boletos
         private void BtnOkFiltro_Click(object sender, EventArgs e)
         {
             // The whole table is loaded and then filtered in memory through the DataView.
-            DataTable DtAux = sQL_Server.SelectHomologacoBoleto();
+            DataTable DtAux = sQL_Server.SelectHomologacaoBoleto();
             DataView dataView = new DataView(DtAux);
 
-            string iConteudo = TextValorFiltro.Text;
+            string sConteudo = TextValorFiltro.Text;
             int SelecionadoCombo = cmbOpcaoFiltro.SelectedIndex;
 
             switch (SelecionadoCombo)
             {
                 case 0:
 
-                    DgvDadosHomologacaoBoleto.DataSource = sQL_Server.SelectHomologacoBoleto();
+                    DgvDadosHomologacaoBoleto.DataSource = sQL_Server.SelectHomologacaoBoleto();
 
                     break;
 
                 case 1:
 
-                    if (int.TryParse(iConteudo, out int iCodCliente))
+                    if (int.TryParse(sConteudo, out int iCodCliente))
                     {
                         // The typed text must be a number; it is compared as one.
                         dataView.RowFilter = "[Cod.Cliente] = " + iCodCliente;
@@ -226,7 +226,7 @@ namespace FenraTor.FrmHomologacao_Boletos
                     break;
 
                 case 2:
-                    if (int.TryParse(iConteudo, out int iCodBanco))
+                    if (int.TryParse(sConteudo, out int iCodBanco))
                     {
                         dataView.RowFilter = "[Cod.Banco] = " + iCodBanco;
                     }
@@ -311,7 +311,7 @@ namespace FenraTor.FrmHomologacao_Boletos
                 FrmMudarStatusHomologacaoBoleto frmMudarStatusHomologacaoBoleto = new FrmMudarStatusHomologacaoBoleto(DtAux, "A");
                 frmMudarStatusHomologacaoBoleto.ShowDialog();
 
-                AtualizadaDados();
+                AtualizaDados();
                 DgvDadosHomologacaoBoleto.CurrentCell = DgvDadosHomologacaoBoleto.Rows[RowIndex].Cells[0];
                 DgvDadosHomologacaoBoleto.Rows[RowIndex].Selected = true;
             }
@@ -333,7 +333,7 @@ namespace FenraTor.FrmHomologacao_Boletos
                 frmHomologacaoBoletos.ShowDialog();
                 frmHomologacaoBoletos.Dispose();
 
-                AtualizadaDados();
+                AtualizaDados();
 
                 DgvDadosHomologacaoBoleto.CurrentCell = DgvDadosHomologacaoBoleto.Rows[RowIndex].Cells[0];
                 DgvDadosHomologacaoBoleto.Rows[RowIndex].Selected = true;

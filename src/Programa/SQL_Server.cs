@@ -308,7 +308,7 @@ namespace Programa
             }
         }
 
-        public int VerificaSeTemRegistroPendenciAtendimento(int pIdAtendimentoFk)
+        public int VerificaSeTemRegistroPendenciaAtendimento(int pIdAtendimentoFk)
         {
             DataTable pTabela = new DataTable();
             String pSSQL = "select * from Pendencia_Atendimentos where Id_AtendimentoFk = " + pIdAtendimentoFk + ";";
@@ -1466,7 +1466,7 @@ namespace Programa
             }
         }
 
-        public DataTable SelectHomologacoBoleto()
+        public DataTable SelectHomologacaoBoleto()
         {
             DataTable pTabela = new DataTable();
             try

@@ -14,7 +14,7 @@ namespace FenraTor.ToolUtilitarios
         /// This can use sCaminhoArqConfigRel only because that field is static and is set first. An
         /// instance field initializer cannot read another instance field.
         /// </summary>
-        readonly INIFile iniIRelatoro = new INIFile(sCaminhoArqConfigRel);
+        readonly INIFile iniConfigRel = new INIFile(sCaminhoArqConfigRel);
         static readonly string sCaminhoArqConfigRel = Environment.CurrentDirectory + @"\ConfigRel.ini";
         readonly MySQL mMySql = new MySQL();
         public FrmFiltroListaAtu()
@@ -24,13 +24,13 @@ namespace FenraTor.ToolUtilitarios
 
         private void FrmFiltroListaAtu_Load(object sender, EventArgs e)
         {
-            Atendimentos.Funcoes sInfra = new Atendimentos.Funcoes();
-            sInfra.CorTextBox(this);
-            sInfra.CorComboBox(this);
+            Atendimentos.Funcoes funcoes = new Atendimentos.Funcoes();
+            funcoes.CorTextBox(this);
+            funcoes.CorComboBox(this);
             cmbArqExport.SelectedIndex = 0;
             // Restores the last release range saved in ConfigRel.ini under section Config.
-            TextDaRelease.Text = iniIRelatoro.Read("Config", "ReleaseIni");
-            TextAteRelease.Text = iniIRelatoro.Read("Config", "ReleaseFim");
+            TextDaRelease.Text = iniConfigRel.Read("Config", "ReleaseIni");
+            TextAteRelease.Text = iniConfigRel.Read("Config", "ReleaseFim");
         }
 
         private void ChkTodosRelease_CheckedChanged(object sender, EventArgs e)
@@ -52,8 +52,8 @@ namespace FenraTor.ToolUtilitarios
             {
                 // The texts are saved even when all releases are chosen, so the next load restores
                 // them.
-                iniIRelatoro.WriteNormal("Config", "ReleaseIni", TextDaRelease.Text);
-                iniIRelatoro.WriteNormal("Config", "ReleaseFim", TextAteRelease.Text);
+                iniConfigRel.WriteNormal("Config", "ReleaseIni", TextDaRelease.Text);
+                iniConfigRel.WriteNormal("Config", "ReleaseFim", TextAteRelease.Text);
                 if (cmbArqExport.SelectedIndex == 0)
                 {
                     LbPerc.ForeColor = Color.OrangeRed;
@@ -72,13 +72,13 @@ namespace FenraTor.ToolUtilitarios
             }
             else
             {
-                int sContLinhas = 1;
-                double sTotalLinhas;
+                int iContLinhas = 1;
+                double dTotalLinhas;
                 try
                 {
                     // The divisor is the row count minus one so the last row reports 100%. With 5
                     // rows it is 4, and i = 4 gives 100%.
-                    sTotalLinhas = Convert.ToDouble(pDadosExcel.Rows.Count - 1);
+                    dTotalLinhas = Convert.ToDouble(pDadosExcel.Rows.Count - 1);
 
                     app.Application.Workbooks.Add(Type.Missing);
                     // Excel cells are 1-based. Headers go in row 1 and data starts in row 2, so
@@ -89,9 +89,9 @@ namespace FenraTor.ToolUtilitarios
                     }
                     // A1:M1 covers 13 columns, matching the 13 columns GeraComandoAtt selects.
                     // Adding a column to the query means widening this range.
-                    var sRangeCelulasCabecalho = app.Range["A1", "M1"];//inicia a formatação da célula de cabeçalho
-                    sRangeCelulasCabecalho.Interior.Color = System.Drawing.ColorTranslator.ToWin32(System.Drawing.Color.LightGray);
-                    sRangeCelulasCabecalho.Borders.LineStyle = Microsoft.Office.Interop.Excel.XlLineStyle.xlContinuous;
+                    var rangeCelulasCabecalho = app.Range["A1", "M1"];//inicia a formatação da célula de cabeçalho
+                    rangeCelulasCabecalho.Interior.Color = System.Drawing.ColorTranslator.ToWin32(System.Drawing.Color.LightGray);
+                    rangeCelulasCabecalho.Borders.LineStyle = Microsoft.Office.Interop.Excel.XlLineStyle.xlContinuous;
 
                     pProgressBar.Minimum = 0; //Inicia a progressbar
                     pProgressBar.Maximum = pDadosExcel.Rows.Count;
@@ -101,16 +101,16 @@ namespace FenraTor.ToolUtilitarios
                     {
                         // Keeps the sheet row equal to i + 2, so it stays in step with the cell
                         // writes below.
-                        sContLinhas++;
+                        iContLinhas++;
                         for (int j = 0; j < pDadosExcel.Columns.Count; j++)
                         {
                             app.Cells[i + 2, j + 1] = pDadosExcel.Rows[i][j].ToString();
 
                             // Column C holds Cnpj, because it is the third column in the SELECT.
-                            var celulas = app.Range["C" + sContLinhas.ToString(), Type.Missing];//formata as linhas da coluna C como texto
+                            var celulas = app.Range["C" + iContLinhas.ToString(), Type.Missing];//formata as linhas da coluna C como texto
                             celulas.NumberFormat = "@";
                         }
-                        LbPerc.Text = Math.Round((Convert.ToDouble(i) / sTotalLinhas) * 100).ToString() + "%";
+                        LbPerc.Text = Math.Round((Convert.ToDouble(i) / dTotalLinhas) * 100).ToString() + "%";
                         pProgressBar.Value = i;
                     }
                     LbPerc.Text = "100%";

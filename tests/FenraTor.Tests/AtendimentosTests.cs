@@ -261,7 +261,7 @@ namespace FenraTor.Tests
                 grade.CurrentCell = linha.Cells[0];
                 Apoio.Respondendo(DialogResult.Yes, () => Apoio.Chama(frm, "BtnExcluir_Click"));
             }
-            Assert.Equal(0, sql.VerificaSeTemRegistroPendenciAtendimento(iId));
+            Assert.Equal(0, sql.VerificaSeTemRegistroPendenciaAtendimento(iId));
         }
 
         /// <summary>Editing a pending item reloads the list in Id order with the edited item still selected.</summary>

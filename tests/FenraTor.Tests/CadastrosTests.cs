@@ -157,7 +157,7 @@ namespace FenraTor.Tests
                 Apoio.Respondendo(DialogResult.Yes, () => Apoio.Chama(frm, "BtnSalvar_Click"));
             }
 
-            DataRow lido = sql.SelectHomologacoBoleto().AsEnumerable().Single(r => r.Field<int>("Cod.Cliente") == iCliente);
+            DataRow lido = sql.SelectHomologacaoBoleto().AsEnumerable().Single(r => r.Field<int>("Cod.Cliente") == iCliente);
             int iId = lido.Field<int>("Codigo Hom.");
             Assert.Equal("Em Processo", lido["Status"]);
             Assert.Equal(300m, lido["Valor Implantação"]);

@@ -55,8 +55,8 @@ namespace FenraTor.Relatorios.Atendimentos_Por_Atendente
             {
                 if (rdButtonExcel.Checked)
                 {
-                    DialogResult Coisa = MessageBox.Show(this, "Deseja exportar dados para excel ?", "Exportar ?", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-                    if (Coisa == DialogResult.Yes)
+                    DialogResult resposta = MessageBox.Show(this, "Deseja exportar dados para excel ?", "Exportar ?", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                    if (resposta == DialogResult.Yes)
                     {
                         //Cria o Excel
                         Excel.Application application;
@@ -75,7 +75,7 @@ namespace FenraTor.Relatorios.Atendimentos_Por_Atendente
                                 string[] alfabeto = { "A", "B", "C", "D", "E", "F", "G", "H", "I", "J" };
                                 // The divisor is one less than the row count, so the last index
                                 // (Rows − 1) shows 100%. With 5 rows, i = 2 gives 2 / 4 = 50%.
-                                double iPercent = Convert.ToDouble(DadosExcel.Rows.Count) - 1;
+                                double dTotalLinhas = Convert.ToDouble(DadosExcel.Rows.Count) - 1;
 
                                 // The column is added before the headers are written, so it gets a
                                 // header cell. Its row values are empty, and column J then gets
@@ -165,7 +165,7 @@ namespace FenraTor.Relatorios.Atendimentos_Por_Atendente
                                     
                                     
                                     
-                                    lbPercent.Text = Math.Round((i / iPercent) * 100).ToString() + "%";
+                                    lbPercent.Text = Math.Round((i / dTotalLinhas) * 100).ToString() + "%";
                                     pProgressBar.Value = i;
                                 }
 
@@ -227,10 +227,10 @@ namespace FenraTor.Relatorios.Atendimentos_Por_Atendente
 
         private void BtnBuscaUsuario_Click(object sender, EventArgs e)
         {
-            FrmSelectSuporte SelectSuport = new FrmSelectSuporte("T");
-            SelectSuport.ShowDialog();
-            TextCodSuporte.Text = SelectSuport.sCodigoSuporte;
-            TextNomeSuporte.Text = SelectSuport.sNomeSuporteTelaSelect;
+            FrmSelectSuporte frmSelectSuporte = new FrmSelectSuporte("T");
+            frmSelectSuporte.ShowDialog();
+            TextCodSuporte.Text = frmSelectSuporte.sCodigoSuporte;
+            TextNomeSuporte.Text = frmSelectSuporte.sNomeSuporteTelaSelect;
             TextCodSuporte.Select();
             TextCodSuporte.Focus();
 
