@@ -331,13 +331,13 @@ namespace FenraTor
         {
             // Only CheckBoxes directly inside Panels that are direct children of PnlLayGeral are
             // cleared. The exact type test skips subclasses of either.
-            foreach (Control W in PnlLayGeral.Controls)
+            foreach (Control painel in PnlLayGeral.Controls)
             {
-                if (W.GetType() == typeof(Panel))
-                    foreach (Control Z in W.Controls)
+                if (painel.GetType() == typeof(Panel))
+                    foreach (Control controle in painel.Controls)
                     {
-                        if (Z.GetType() == typeof(CheckBox))
-                            ((CheckBox)Z).Checked = false;
+                        if (controle.GetType() == typeof(CheckBox))
+                            ((CheckBox)controle).Checked = false;
                     }
             }
         }

@@ -498,9 +498,9 @@ namespace FenraTor
             this.pBoxAgenda.Size = new System.Drawing.Size(66, 62);
             this.pBoxAgenda.TabIndex = 4;
             this.pBoxAgenda.TabStop = false;
-            this.pBoxAgenda.Click += new System.EventHandler(this.pBox_Click);
-            this.pBoxAgenda.MouseEnter += new System.EventHandler(this.pBox_MouseEnter);
-            this.pBoxAgenda.MouseLeave += new System.EventHandler(this.pBox_MouseLeave);
+            this.pBoxAgenda.Click += new System.EventHandler(this.pBoxAgenda_Click);
+            this.pBoxAgenda.MouseEnter += new System.EventHandler(this.pBoxAgenda_MouseEnter);
+            this.pBoxAgenda.MouseLeave += new System.EventHandler(this.pBoxAgenda_MouseLeave);
             this.pBoxAgenda.MouseHover += new System.EventHandler(this.pBoxAgenda_MouseHover);
             // 
             // LbDoisCliques

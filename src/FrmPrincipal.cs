@@ -692,25 +692,21 @@ namespace FenraTor
             }
         }
 
-        /// <summary>
-        /// Wired only to pBoxAgenda in the designer, and it always changes pBoxAgenda whatever the
-        /// sender.
-        /// </summary>
-        private void pBox_MouseEnter(object sender, EventArgs e)
+        private void pBoxAgenda_MouseEnter(object sender, EventArgs e)
         {
             ImagensBase64 imagensBase = new ImagensBase64();
             pBoxAgenda.BackgroundImage = funcoes.ConvertBase64ParaImg(imagensBase.sImgAgendaPress);
             pBoxAgenda.Refresh();
         }
 
-        private void pBox_MouseLeave(object sender, EventArgs e)
+        private void pBoxAgenda_MouseLeave(object sender, EventArgs e)
         {
             ImagensBase64 imagensBase = new ImagensBase64();
             pBoxAgenda.BackgroundImage = funcoes.ConvertBase64ParaImg(imagensBase.sImgAgenda);
             pBoxAgenda.Refresh();
         }
 
-        private void pBox_Click(object sender, EventArgs e)
+        private void pBoxAgenda_Click(object sender, EventArgs e)
         {
             DataTable tbl = sQL_Server.SelectAgendamentos(Convert.ToInt32(sCodigoSuporte), 1);
 
