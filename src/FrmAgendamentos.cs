@@ -156,7 +156,7 @@ namespace FenraTor
             }
             else if (indexOpcao == 1)
             {
-                var dt = sQL_Server.SelectAgendamentos(Convert.ToInt32(iCodSuporte), 1);
+                var dt = sQL_Server.SelectAgendamentos(iCodSuporte, 1);
 
                 dv = new DataView(dt);
             }

@@ -225,7 +225,7 @@ namespace Programa
                          "NomeCliente, NomeAtendente, NomeRespSolu)" +
                         "VALUES " +
                         "(@Obs," + pIdAtendimento + ",@Status, GETDATE(), " +
-                        "" + pCodAtendente + ", " + pCodCliente + ", " + pCodRespSolu + ", "+
+                        pCodAtendente + ", " + pCodCliente + ", " + pCodRespSolu + ", "+
                         "@NomeCliente,@NomeAtendente, @NomeRespSolu )";
 
                     sCmdSQLSERVER.CommandText = sSql;
@@ -657,7 +657,7 @@ namespace Programa
         {
             DataTable pTabela = new DataTable();
 
-            string pSSQL = "Select Valor_Atendimento from Cidades_Valor_Atendimentos where Cod_Municipio = "+ pCodMun+ "";
+            string pSSQL = "Select Valor_Atendimento from Cidades_Valor_Atendimentos where Cod_Municipio = "+ pCodMun;
             try
             {
                 SqlConnection sConexao = AcessoSQLServer();

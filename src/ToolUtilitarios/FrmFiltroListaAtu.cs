@@ -110,7 +110,7 @@ namespace FenraTor.ToolUtilitarios
                             var celulas = app.Range["C" + iContLinhas.ToString(), Type.Missing];//formata as linhas da coluna C como texto
                             celulas.NumberFormat = "@";
                         }
-                        LbPerc.Text = Math.Round((Convert.ToDouble(i) / dTotalLinhas) * 100).ToString() + "%";
+                        LbPerc.Text = Math.Round((i / dTotalLinhas) * 100).ToString() + "%";
                         pProgressBar.Value = i;
                     }
                     LbPerc.Text = "100%";
