@@ -132,7 +132,7 @@ namespace FenraTor
             this.LbHoraTermino = new System.Windows.Forms.Label();
             this.TimeInicio = new System.Windows.Forms.DateTimePicker();
             this.LbHoraIni = new System.Windows.Forms.Label();
-            this.DateAtedimento = new System.Windows.Forms.DateTimePicker();
+            this.DateAtendimento = new System.Windows.Forms.DateTimePicker();
             this.LbData = new System.Windows.Forms.Label();
             this.LbNomeSuporte = new System.Windows.Forms.Label();
             this.BtnSair = new System.Windows.Forms.Button();
@@ -1233,7 +1233,7 @@ namespace FenraTor
             this.GrpDadosAtendimento.Controls.Add(this.LbHoraTermino);
             this.GrpDadosAtendimento.Controls.Add(this.TimeInicio);
             this.GrpDadosAtendimento.Controls.Add(this.LbHoraIni);
-            this.GrpDadosAtendimento.Controls.Add(this.DateAtedimento);
+            this.GrpDadosAtendimento.Controls.Add(this.DateAtendimento);
             this.GrpDadosAtendimento.Controls.Add(this.LbData);
             this.GrpDadosAtendimento.Location = new System.Drawing.Point(12, 39);
             this.GrpDadosAtendimento.Name = "GrpDadosAtendimento";
@@ -1349,13 +1349,13 @@ namespace FenraTor
             this.LbHoraIni.TabIndex = 18;
             this.LbHoraIni.Text = "Hora Inicio: ";
             // 
-            // DateAtedimento
+            // DateAtendimento
             // 
-            this.DateAtedimento.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.DateAtedimento.Location = new System.Drawing.Point(6, 29);
-            this.DateAtedimento.Name = "DateAtedimento";
-            this.DateAtedimento.Size = new System.Drawing.Size(86, 20);
-            this.DateAtedimento.TabIndex = 17;
+            this.DateAtendimento.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.DateAtendimento.Location = new System.Drawing.Point(6, 29);
+            this.DateAtendimento.Name = "DateAtendimento";
+            this.DateAtendimento.Size = new System.Drawing.Size(86, 20);
+            this.DateAtendimento.TabIndex = 17;
             // 
             // LbData
             // 
@@ -1692,7 +1692,7 @@ namespace FenraTor
         private System.Windows.Forms.Button BtnObs;
         private System.Windows.Forms.Label LbNomeSuporte;
         private System.Windows.Forms.GroupBox GrpDadosAtendimento;
-        private System.Windows.Forms.DateTimePicker DateAtedimento;
+        private System.Windows.Forms.DateTimePicker DateAtendimento;
         private System.Windows.Forms.Label LbData;
         private System.Windows.Forms.DateTimePicker TimeInicio;
         private System.Windows.Forms.Label LbHoraIni;

@@ -233,7 +233,7 @@ namespace FenraTor
                 // Dates go through ToString and back, so parsing depends on the current culture
                 // matching the stored text.
                 fDataAtendimento = Convert.ToDateTime(dt.Rows[0]["fDataAtendimento"].ToString());
-                DateAtedimento.Value = fDataAtendimento;
+                DateAtendimento.Value = fDataAtendimento;
                 fHoraInicio = Convert.ToDateTime(dt.Rows[0]["fHoraInicio"].ToString());
                 TimeInicio.Value = fHoraInicio;
                 fHoraTermino = Convert.ToDateTime(dt.Rows[0]["fHoraTermino"].ToString());
@@ -371,7 +371,7 @@ namespace FenraTor
             // test see what is on screen now.
             fClienteNomeEmpresa = TextClienteNomeEmpresa.Text;
             fPessoaAtendida = TextPessoaAtendida.Text;
-            fDataAtendimento = DateAtedimento.Value;
+            fDataAtendimento = DateAtendimento.Value;
             fHoraInicio = TimeInicio.Value;
             fHoraTermino = TimeTermino.Value;
             

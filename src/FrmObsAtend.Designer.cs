@@ -17,11 +17,11 @@ namespace FenraTor
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmObsAtend));
             this.RtextObs = new System.Windows.Forms.RichTextBox();
-            this.PnlComtroles = new System.Windows.Forms.Panel();
+            this.PnlControles = new System.Windows.Forms.Panel();
             this.PnlDiv = new System.Windows.Forms.Panel();
             this.BtnSair = new System.Windows.Forms.Button();
             this.BtnSalvar = new System.Windows.Forms.Button();
-            this.PnlComtroles.SuspendLayout();
+            this.PnlControles.SuspendLayout();
             this.SuspendLayout();
             // 
             // RtextObs
@@ -35,16 +35,16 @@ namespace FenraTor
             this.RtextObs.TabIndex = 0;
             this.RtextObs.Text = "";
             // 
-            // PnlComtroles
+            // PnlControles
             // 
-            this.PnlComtroles.Controls.Add(this.PnlDiv);
-            this.PnlComtroles.Controls.Add(this.BtnSair);
-            this.PnlComtroles.Controls.Add(this.BtnSalvar);
-            this.PnlComtroles.Dock = System.Windows.Forms.DockStyle.Top;
-            this.PnlComtroles.Location = new System.Drawing.Point(0, 0);
-            this.PnlComtroles.Name = "PnlComtroles";
-            this.PnlComtroles.Size = new System.Drawing.Size(800, 49);
-            this.PnlComtroles.TabIndex = 13;
+            this.PnlControles.Controls.Add(this.PnlDiv);
+            this.PnlControles.Controls.Add(this.BtnSair);
+            this.PnlControles.Controls.Add(this.BtnSalvar);
+            this.PnlControles.Dock = System.Windows.Forms.DockStyle.Top;
+            this.PnlControles.Location = new System.Drawing.Point(0, 0);
+            this.PnlControles.Name = "PnlControles";
+            this.PnlControles.Size = new System.Drawing.Size(800, 49);
+            this.PnlControles.TabIndex = 13;
             // 
             // PnlDiv
             // 
@@ -90,7 +90,7 @@ namespace FenraTor
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(800, 450);
-            this.Controls.Add(this.PnlComtroles);
+            this.Controls.Add(this.PnlControles);
             this.Controls.Add(this.RtextObs);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "FrmObsAtend";
@@ -98,13 +98,13 @@ namespace FenraTor
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Observações Atendimento";
             this.Load += new System.EventHandler(this.FrmObsAtend_Load);
-            this.PnlComtroles.ResumeLayout(false);
+            this.PnlControles.ResumeLayout(false);
             this.ResumeLayout(false);
 
         }
 
         private System.Windows.Forms.RichTextBox RtextObs;
-        private System.Windows.Forms.Panel PnlComtroles;
+        private System.Windows.Forms.Panel PnlControles;
         private System.Windows.Forms.Panel PnlDiv;
         private System.Windows.Forms.Button BtnSair;
         private System.Windows.Forms.Button BtnSalvar;

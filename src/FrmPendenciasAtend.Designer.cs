@@ -17,7 +17,7 @@ namespace FenraTor
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmPendenciasAtend));
             this.RtextObs = new System.Windows.Forms.RichTextBox();
-            this.PnlComtroles = new System.Windows.Forms.Panel();
+            this.PnlControles = new System.Windows.Forms.Panel();
             this.GrpControles = new System.Windows.Forms.GroupBox();
             this.lbCodResp = new System.Windows.Forms.Label();
             this.TextCodResponsavel = new System.Windows.Forms.TextBox();
@@ -30,7 +30,7 @@ namespace FenraTor
             this.BtnSair = new System.Windows.Forms.Button();
             this.BtnSalvar = new System.Windows.Forms.Button();
             this.lbDados = new System.Windows.Forms.Label();
-            this.PnlComtroles.SuspendLayout();
+            this.PnlControles.SuspendLayout();
             this.GrpControles.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -46,18 +46,18 @@ namespace FenraTor
             this.RtextObs.TabIndex = 0;
             this.RtextObs.Text = "";
             // 
-            // PnlComtroles
+            // PnlControles
             // 
-            this.PnlComtroles.Controls.Add(this.lbDados);
-            this.PnlComtroles.Controls.Add(this.GrpControles);
-            this.PnlComtroles.Controls.Add(this.PnlDiv);
-            this.PnlComtroles.Controls.Add(this.BtnSair);
-            this.PnlComtroles.Controls.Add(this.BtnSalvar);
-            this.PnlComtroles.Dock = System.Windows.Forms.DockStyle.Top;
-            this.PnlComtroles.Location = new System.Drawing.Point(0, 0);
-            this.PnlComtroles.Name = "PnlComtroles";
-            this.PnlComtroles.Size = new System.Drawing.Size(800, 115);
-            this.PnlComtroles.TabIndex = 12;
+            this.PnlControles.Controls.Add(this.lbDados);
+            this.PnlControles.Controls.Add(this.GrpControles);
+            this.PnlControles.Controls.Add(this.PnlDiv);
+            this.PnlControles.Controls.Add(this.BtnSair);
+            this.PnlControles.Controls.Add(this.BtnSalvar);
+            this.PnlControles.Dock = System.Windows.Forms.DockStyle.Top;
+            this.PnlControles.Location = new System.Drawing.Point(0, 0);
+            this.PnlControles.Name = "PnlControles";
+            this.PnlControles.Size = new System.Drawing.Size(800, 115);
+            this.PnlControles.TabIndex = 12;
             // 
             // GrpControles
             // 
@@ -213,7 +213,7 @@ namespace FenraTor
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(800, 450);
-            this.Controls.Add(this.PnlComtroles);
+            this.Controls.Add(this.PnlControles);
             this.Controls.Add(this.RtextObs);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "FrmPendenciasAtend";
@@ -221,8 +221,8 @@ namespace FenraTor
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Pendencias Atendimento";
             this.Load += new System.EventHandler(this.FrmPendenciasAtend_Load);
-            this.PnlComtroles.ResumeLayout(false);
-            this.PnlComtroles.PerformLayout();
+            this.PnlControles.ResumeLayout(false);
+            this.PnlControles.PerformLayout();
             this.GrpControles.ResumeLayout(false);
             this.GrpControles.PerformLayout();
             this.ResumeLayout(false);
@@ -230,7 +230,7 @@ namespace FenraTor
         }
 
         private System.Windows.Forms.RichTextBox RtextObs;
-        private System.Windows.Forms.Panel PnlComtroles;
+        private System.Windows.Forms.Panel PnlControles;
         private System.Windows.Forms.Button BtnSalvar;
         private System.Windows.Forms.Button BtnSair;
         private System.Windows.Forms.Panel PnlDiv;

@@ -30,7 +30,7 @@ namespace FenraTor.FrmHomologacao_Boletos
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmHomologacaoBoletos));
             this.PnlLayGeral = new System.Windows.Forms.FlowLayoutPanel();
-            this.plnResponsavel = new System.Windows.Forms.Panel();
+            this.pnlResponsavel = new System.Windows.Forms.Panel();
             this.lbStatus = new System.Windows.Forms.Label();
             this.cmbStatus = new System.Windows.Forms.ComboBox();
             this.textCodResponsavel = new System.Windows.Forms.TextBox();
@@ -104,7 +104,7 @@ namespace FenraTor.FrmHomologacao_Boletos
             this.PnlInferiorGeral = new System.Windows.Forms.Panel();
             this.PnlInferiorDiv = new System.Windows.Forms.Panel();
             this.PnlLayGeral.SuspendLayout();
-            this.plnResponsavel.SuspendLayout();
+            this.pnlResponsavel.SuspendLayout();
             this.pnlDadosBanco.SuspendLayout();
             this.pnlFinanceiro.SuspendLayout();
             this.pnlDadosConta.SuspendLayout();
@@ -118,7 +118,7 @@ namespace FenraTor.FrmHomologacao_Boletos
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.PnlLayGeral.AutoScroll = true;
-            this.PnlLayGeral.Controls.Add(this.plnResponsavel);
+            this.PnlLayGeral.Controls.Add(this.pnlResponsavel);
             this.PnlLayGeral.Controls.Add(this.pnlDadosBanco);
             this.PnlLayGeral.Controls.Add(this.pnlFinanceiro);
             this.PnlLayGeral.Controls.Add(this.pnlDadosConta);
@@ -128,21 +128,21 @@ namespace FenraTor.FrmHomologacao_Boletos
             this.PnlLayGeral.Size = new System.Drawing.Size(828, 491);
             this.PnlLayGeral.TabIndex = 41;
             // 
-            // plnResponsavel
+            // pnlResponsavel
             // 
-            this.plnResponsavel.BackColor = System.Drawing.Color.Silver;
-            this.plnResponsavel.Controls.Add(this.lbStatus);
-            this.plnResponsavel.Controls.Add(this.cmbStatus);
-            this.plnResponsavel.Controls.Add(this.textCodResponsavel);
-            this.plnResponsavel.Controls.Add(this.lbCodResponsavel);
-            this.plnResponsavel.Controls.Add(this.textNomeResponsavel);
-            this.plnResponsavel.Controls.Add(this.lbNomeResponsavel);
-            this.plnResponsavel.Controls.Add(this.btnBuscaResponsavel);
-            this.plnResponsavel.Controls.Add(this.lbResponsavel);
-            this.plnResponsavel.Location = new System.Drawing.Point(3, 3);
-            this.plnResponsavel.Name = "plnResponsavel";
-            this.plnResponsavel.Size = new System.Drawing.Size(393, 131);
-            this.plnResponsavel.TabIndex = 44;
+            this.pnlResponsavel.BackColor = System.Drawing.Color.Silver;
+            this.pnlResponsavel.Controls.Add(this.lbStatus);
+            this.pnlResponsavel.Controls.Add(this.cmbStatus);
+            this.pnlResponsavel.Controls.Add(this.textCodResponsavel);
+            this.pnlResponsavel.Controls.Add(this.lbCodResponsavel);
+            this.pnlResponsavel.Controls.Add(this.textNomeResponsavel);
+            this.pnlResponsavel.Controls.Add(this.lbNomeResponsavel);
+            this.pnlResponsavel.Controls.Add(this.btnBuscaResponsavel);
+            this.pnlResponsavel.Controls.Add(this.lbResponsavel);
+            this.pnlResponsavel.Location = new System.Drawing.Point(3, 3);
+            this.pnlResponsavel.Name = "pnlResponsavel";
+            this.pnlResponsavel.Size = new System.Drawing.Size(393, 131);
+            this.pnlResponsavel.TabIndex = 44;
             // 
             // lbStatus
             // 
@@ -895,8 +895,8 @@ namespace FenraTor.FrmHomologacao_Boletos
             this.Text = "Homologação boletos";
             this.Load += new System.EventHandler(this.FrmHomologacaoBoletos_Load);
             this.PnlLayGeral.ResumeLayout(false);
-            this.plnResponsavel.ResumeLayout(false);
-            this.plnResponsavel.PerformLayout();
+            this.pnlResponsavel.ResumeLayout(false);
+            this.pnlResponsavel.PerformLayout();
             this.pnlDadosBanco.ResumeLayout(false);
             this.pnlDadosBanco.PerformLayout();
             this.pnlFinanceiro.ResumeLayout(false);
@@ -971,7 +971,7 @@ namespace FenraTor.FrmHomologacao_Boletos
         private System.Windows.Forms.Label lbProtesto;
         private System.Windows.Forms.Label lbHomologacao;
         private System.Windows.Forms.ComboBox cmbProtesto;
-        private System.Windows.Forms.Panel plnResponsavel;
+        private System.Windows.Forms.Panel pnlResponsavel;
         private System.Windows.Forms.TextBox textCodResponsavel;
         private System.Windows.Forms.Label lbCodResponsavel;
         private System.Windows.Forms.TextBox textNomeResponsavel;

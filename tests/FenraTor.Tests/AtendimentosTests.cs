@@ -74,7 +74,7 @@ namespace FenraTor.Tests
                 Apoio.DefineCampo(frm, "iCodigoCliente", iCliente);
                 Apoio.Controle<TextBox>(frm, "TextPessoaAtendida").Text = "Maria";
                 Apoio.Controle<ComboBox>(frm, "CmbImplantacaoManutencao").SelectedIndex = 1;
-                Apoio.Controle<DateTimePicker>(frm, "DateAtedimento").Value = DateTime.Today;
+                Apoio.Controle<DateTimePicker>(frm, "DateAtendimento").Value = DateTime.Today;
                 Apoio.Controle<DateTimePicker>(frm, "TimeInicio").Value = DateTime.Today;
                 Apoio.Controle<DateTimePicker>(frm, "TimeTermino").Value = DateTime.Today.AddMinutes(30);
                 Apoio.Controle<TextBox>(frm, "TextValorAtendimento").Text = "1.234,50";
@@ -205,7 +205,7 @@ namespace FenraTor.Tests
                 grade.CurrentCell = grade.Rows[0].Cells[0];
                 Apoio.Respondendo(DialogResult.Yes, () => Apoio.Chama(frm, "BtnMudaStatus_Click"), visita =>
                 {
-                    Apoio.Controle<DateTimePicker>(visita, "DateAtedimento").Value = DateTime.Today;
+                    Apoio.Controle<DateTimePicker>(visita, "DateAtendimento").Value = DateTime.Today;
                     Apoio.Controle<DateTimePicker>(visita, "TimeInicio").Value = DateTime.Today;
                     Apoio.Chama(visita, "BtnSalvar_Click");
                 });
